@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class PlatformEnabled : MonoBehaviour
+{
+	public enum Platform
+	{
+		NONE = 0,
+		IOS,
+		ANDROID
+	}
+	
+	public Platform _Platform;
+	
+	/// <summary>
+	/// The object stays active only when _Platform is ANDROID; NONE and IOS turn it off.
+	/// </summary>
+	protected void Start()
+	{
+		bool enabled = false;
+		
+		enabled = _Platform == Platform.ANDROID;
+		
+		this.gameObject.SetActive(enabled);
+	}
+	
+}

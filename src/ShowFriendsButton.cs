@@ -1,0 +1,51 @@
+/// <summary>
+/// Moves this button along a circle of radius 0.67 while move is set, easing its angle toward
+/// radiun.
+/// </summary>
+public class ShowFriendsButton : UnityEngine.MonoBehaviour
+	{
+	public bool enableMouse;
+	public bool move;
+	public bool remove;
+	public float radiun;
+	float currentRadiun;
+	RoomSelect rs;
+	void OnMouseUpAsButton()
+		{
+		if(enableMouse)
+			{
+			// The click path finds RoomSelect on the grandparent, while Update looks on the
+			// parent.
+			rs = transform.parent.parent.GetComponent<RoomSelect>();
+			rs.ShowFriends();
+			}
+		}
+	void Update()
+		{
+		if(move)
+			{
+			if(rs==null)
+				{
+				rs = transform.parent.GetComponent<RoomSelect>();
+				}
+			float x = UnityEngine.Mathf.Cos(currentRadiun)*0.67f;
+			float y = UnityEngine.Mathf.Sin(currentRadiun)*0.67f;
+			transform.localPosition = new UnityEngine.Vector3(x,y,transform.localPosition.z);
+			// Lerp by 0.2 each frame covers a fifth of the remaining angle, so the 0.01 threshold
+			// is reached after a number of frames that is independent of frame time.
+			currentRadiun = UnityEngine.Mathf.Lerp(currentRadiun,radiun,0.2f);
+			// Only the signed difference is tested, so a starting angle above radiun counts as
+			// arrived at once.
+			if(radiun - currentRadiun <=0.01f)
+				{
+				rs.showFriends_Ready=true;
+				if(remove)
+					{
+					UnityEngine.Destroy(gameObject);
+					}
+				}else{
+				rs.showFriends_Ready=false;
+				}
+			}
+		}
+	}

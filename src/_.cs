@@ -1,0 +1,32 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class _ {
+	private static Dictionary<string, int> hs_;
+
+    /// <summary>
+    /// Language codes not listed here fall back to English.
+    /// </summary>
+    public static string T(TextDB.TextType type)
+    {
+        string lang = Global.getLanguage();
+        switch (lang)
+        {
+            case "th": return TextDB.getText(type).th;
+            case "fr": return TextDB.getText(type).fr;
+            case "ja": return TextDB.getText(type).ja;
+            case "de": return TextDB.getText(type).de;
+            case "es": return TextDB.getText(type).es;
+            case "it": return TextDB.getText(type).it;
+            case "ru": return TextDB.getText(type).ru;
+            default: return TextDB.getText(type).en;
+        }
+    }
+    
+    /// <summary>
+    /// Example: "logo" with language "fr" gives "_ui/_fr/logo".
+    /// </summary>
+    public static string P(string s) {
+        return "_ui/_" + Global.getLanguage()+"/"+s;
+    }
+}
