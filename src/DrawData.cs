@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using Tpl2D_Extern;
 
 /// <summary>
 /// One cell of the drawing grid: handles drag input and keeps its own link state (data), its drawn

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Tpl2D_Extern;
 
 /// <summary>
 /// Holds a cell's floor values; it has no behaviour of its own.

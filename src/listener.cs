@@ -24,8 +24,8 @@ public class listener : MonoBehaviour  {
 
 	void DoLoadScene(string scene_name){
 		// Skips reloading the scene that is already active.
-		if (SceneManager.GetActiveScene ().name != scene_name) {
-			SceneManager.LoadScene (scene_name);
+		if (UnityEngine.SceneManagement.SceneManager.GetActiveScene ().name != scene_name) {
+			UnityEngine.SceneManagement.SceneManager.LoadScene (scene_name);
 		}
 	}
 
