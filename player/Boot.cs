@@ -13,6 +13,7 @@ namespace GamePlayer
             if (started) return;
             started = true;
             Random.InitState(1);
+            Servers.Register();
             Engine.RegisterScene("StartGame", Scenes.StartGame);
             Engine.LoadScene("StartGame");
             Engine.Frame();
