@@ -2,7 +2,8 @@ using UnityEngine;
 
 namespace GamePlayer
 {
-    /// <summary>Registers the scenes, prefabs and placeholder art, then loads the first scene.</summary>
+    /// <summary>Registers the scenes, prefabs, placeholder art and the in-process web servers, then
+    /// loads the first scene.</summary>
     public static class Boot
     {
         private static bool started;
@@ -14,7 +15,10 @@ namespace GamePlayer
             started = true;
             Random.InitState(1);
             Servers.Register();
+            Prefabs.Register();
             Engine.RegisterScene("StartGame", Scenes.StartGame);
+            Engine.RegisterScene("HouseSelectMenu", Scenes.HouseSelectMenu);
+            Engine.RegisterScene("MainGame", Scenes.MainGame);
             Engine.LoadScene("StartGame");
             Engine.Frame();
         }

@@ -87,6 +87,8 @@ namespace GamePlayer
             {
                 Engine.Walk(r.transform, t =>
                 {
+                    Vector3 scale = t.lossyScale;
+                    if (scale.x == 0f || scale.y == 0f) return;
                     string path = Engine.PathOf(t.gameObject);
                     if (under != null && !(path == under || path.StartsWith(under + "/"))) return;
                     StringBuilder sb = new StringBuilder("  " + path);
@@ -150,6 +152,25 @@ namespace GamePlayer
             Engine.Frame();
         }
 
+        /// <summary>The game's save data, read back as the game reads it (Pritaza.Utils.decode).</summary>
+        private static string Saved(string key)
+        {
+            if (key != Const.CONST_DATA && key != Const.HASH_DATA && key != Const.POST_DATA) return string.Empty;
+            object data = Pritaza.Utils.decode(PlayerPrefs.GetString(key), true);
+            if (data is Def.GameData gd) return "  (star " + gd.star + ", gold " + gd.gold + ")";
+            if (data is System.Collections.Hashtable h)
+            {
+                return "  {" + string.Join(", ", h.Keys.Cast<object>().Select(k => k + ": " + Show(h[k])).OrderBy(x => x, StringComparer.Ordinal)) + "}";
+            }
+            return string.Empty;
+        }
+
+        private static string Show(object v)
+        {
+            if (v is Array a) return "[" + string.Join(",", a.Cast<object>()) + "]";
+            return Convert.ToString(v, CultureInfo.InvariantCulture);
+        }
+
         public static void DoubleTap()
         {
             Input.SetTouches(new Touch { position = new Vector2(Screen.width / 2f, Screen.height / 2f), phase = TouchPhase.Began, tapCount = 2 });
@@ -161,7 +182,7 @@ namespace GamePlayer
         public static void Prefs()
         {
             Say("prefs");
-            foreach (KeyValuePair<string, string> kv in PlayerPrefs.All) Say("  " + kv.Key + " = " + kv.Value);
+            foreach (KeyValuePair<string, string> kv in PlayerPrefs.All) Say("  " + kv.Key + " = " + kv.Value + Saved(kv.Key));
         }
     }
 }

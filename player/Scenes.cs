@@ -6,12 +6,6 @@ namespace GamePlayer
     /// <summary>The scenes the game loads, as their scene files would lay them out.</summary>
     public static partial class Scenes
     {
-        /// <summary>The title scene.</summary>
-        public static void StartGame()
-        {
-            GameObject camera = Camera();
-        }
-
         /// <summary>The main camera: orthographic, 10 units high, looking along +z from z -10.</summary>
         private static GameObject Camera()
         {

@@ -1030,7 +1030,7 @@ public class GameManager
 							string.Format(Const.FACEBOOK_SHARE_STORY, 
 							              Global.getLanguage(), 
 							              Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().getHouse() - 1].getShortName() + ".html")
-                        });
+                        }, true, true);
                 }
                 else
                 {

@@ -60,7 +60,7 @@ public class MainMenu : MonoBehaviour {
                 // that flow hides it.
                 Global.getInst.getGameManager().go_to_map = "StartGame";
                 Camera.main.transform.Find("wait").gameObject.SetActive(true);
-                fbm.fbm.instance.CallFBLogin(FacebookLoginStep.LoadFriends);
+                fbm.fbm.instance.CallFBLogin(64, null, null);
             }
             else
             {

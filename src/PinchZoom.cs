@@ -33,8 +33,8 @@ public class PinchZoom : MonoBehaviour {
 
 	void Update () {
  
-		// Zoom only works while the tutorial is in its START stage.
-		if (Camera.main.transform.GetComponent<Tutorial>().stage != Tutorial.Stage.START)  {
+		// Zoom only works while the tutorial is in its TUTO stage.
+		if (Camera.main.transform.GetComponent<Tutorial>().stage != Tutorial.TutorialStage.TUTO)  {
 			return;
 		}
 		

@@ -46,21 +46,21 @@ public class PlayMusicSFX : MonoBehaviour {
         RandomMusic();
 
         // The index is the digit minus one, so slot 0 plays for digit 1.
-        note[0] = SoundManager.sound[(int)SoundManager.SoundType.OWL_CLERK4];
-        note[1] = SoundManager.sound[(int)SoundManager.SoundType.OWL_CLERK5];
-        note[2] = SoundManager.sound[(int)SoundManager.SoundType.OWL_CLERK6];
-        note[3] = SoundManager.sound[(int)SoundManager.SoundType.OWL_CLERK7];
-        note[4] = SoundManager.sound[(int)SoundManager.SoundType.OWL_CLERK8];
-        note[5] = SoundManager.sound[(int)SoundManager.SoundType.OWL_CLERK2];
-        note[6] = SoundManager.sound[(int)SoundManager.SoundType.OWL_CLERK3];
+        note[0] = SoundManager.sound[(int)SoundManager.SoundType.DRAW_C];
+        note[1] = SoundManager.sound[(int)SoundManager.SoundType.DRAW_D];
+        note[2] = SoundManager.sound[(int)SoundManager.SoundType.DRAW_E];
+        note[3] = SoundManager.sound[(int)SoundManager.SoundType.DRAW_F];
+        note[4] = SoundManager.sound[(int)SoundManager.SoundType.DRAW_G];
+        note[5] = SoundManager.sound[(int)SoundManager.SoundType.DRAW_A];
+        note[6] = SoundManager.sound[(int)SoundManager.SoundType.DRAW_B];
 
-        note_del[0] = SoundManager.sound[(int)SoundManager.SoundType.TAKO1];
-        note_del[1] = SoundManager.sound[(int)SoundManager.SoundType.TAKO2];
-        note_del[2] = SoundManager.sound[(int)SoundManager.SoundType.TAKO3];
-        note_del[3] = SoundManager.sound[(int)SoundManager.SoundType.TAKO4];
-        note_del[4] = SoundManager.sound[(int)SoundManager.SoundType.TAKO5];
-        note_del[5] = SoundManager.sound[(int)SoundManager.SoundType.TAKO_MAID3];
-        note_del[6] = SoundManager.sound[(int)SoundManager.SoundType.TAKO_MAID4];
+        note_del[0] = SoundManager.sound[(int)SoundManager.SoundType.DEL_C];
+        note_del[1] = SoundManager.sound[(int)SoundManager.SoundType.DEL_D];
+        note_del[2] = SoundManager.sound[(int)SoundManager.SoundType.DEL_E];
+        note_del[3] = SoundManager.sound[(int)SoundManager.SoundType.DEL_F];
+        note_del[4] = SoundManager.sound[(int)SoundManager.SoundType.DEL_G];
+        note_del[5] = SoundManager.sound[(int)SoundManager.SoundType.DEL_A];
+        note_del[6] = SoundManager.sound[(int)SoundManager.SoundType.DEL_B];
 
     }
 

@@ -41,7 +41,7 @@ public class ShowFriendsButton : UnityEngine.MonoBehaviour
 				rs.showFriends_Ready=true;
 				if(remove)
 					{
-					UnityEngine.Destroy(gameObject);
+					Destroy(gameObject);
 					}
 				}else{
 				rs.showFriends_Ready=false;

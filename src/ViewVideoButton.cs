@@ -16,7 +16,7 @@ public class ViewVideoButton : MonoBehaviour {
         if (controller.IsReady() && controller.GetVideoDisplayCount() > 0)
             VideoAdsController.GetInstance().ShowVideoAds();
 
-        TrackerController.SendEvent("VideoAds", "OnVideoClicked", string.Empty, 0L);
+        TrackerController.GetTracker().SendEvent("VideoAds", "OnVideoClicked", string.Empty, 0L);
     }
 
     /// <summary>

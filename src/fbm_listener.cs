@@ -15,7 +15,7 @@ public class fbm_listener : MonoBehaviour
     // Init fin
 	void OnFBInited()
 	{        
-        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.MAIN_MENU_SCENE)
+        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.START_GAME)
         {
             Camera.main.transform.Find("main_menu").Find("fb_button").GetComponent<FbLoginButton>().UpdateLogin();
         }
@@ -47,7 +47,7 @@ public class fbm_listener : MonoBehaviour
         }
 
         // Where the player goes after login depends on go_to_map.
-        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.MAIN_MENU_SCENE)
+        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.START_GAME)
         {
             if (Global.getInst.getGameManager().go_to_map == "MainGame")
             {
@@ -164,7 +164,7 @@ public class fbm_listener : MonoBehaviour
         }
         
 
-        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.MAIN_MENU_SCENE)
+        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.START_GAME)
         {
             if (PlayerPrefs.HasKey("ShareGiveReward"))            
                 TryUpdateShareHint(true);            
@@ -195,7 +195,7 @@ public class fbm_listener : MonoBehaviour
         }
 
 
-        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.MAIN_MENU_SCENE)
+        if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.START_GAME)
         {
             if (PlayerPrefs.HasKey("ShareGiveReward"))
                 TryUpdateShareHint(true);

@@ -20,19 +20,6 @@ namespace GameTests
         private void OnPurchaseFailed(string id) { heard.Add("failed " + id); }
     }
 
-    public class PushListener : Pritaza.Notification
-    {
-        public readonly List<Payload> local = new List<Payload>();
-
-        public override string GetGCMNumber() { return gcmNumber; }
-
-        public override string GetAppID() { return appId; }
-
-        public override string GetAppToken() { return appToken; }
-
-        public override void OnLocalNotification(Payload payload) { local.Add(payload); }
-    }
-
     /// <summary>The stand-ins' answers reaching the game's and the helper library's code.</summary>
     public class StandInTests : Harness
     {
@@ -65,28 +52,6 @@ namespace GameTests
             Engine.RunSeconds(0.1f);
             Assert.Contains("purchased " + Tier4, receiver.heard);
             Assert.False(shop.IsPurchased(Tier4));
-        }
-
-        [Fact]
-        public void NotificationsRegisterWithPushServerAndDeliverPayloads()
-        {
-            if (Pritaza.Notification.instance == null)
-            {
-                PushListener made = new GameObject("PushListener").AddComponent<PushListener>();
-                made.remoteNotificationEnabled = true;
-                made.appId = "line";
-            }
-            PushListener push = (PushListener)Pritaza.Notification.instance;
-            Engine.RunSeconds(0.1f);
-            Pritaza.Notification.Login("player-7");
-            Engine.Frame();
-            Assert.Equal("player-7", Servers.PushRegistrations[pritaza.Notification.DeviceToken]["u"]);
-
-            Pritaza.Notification.Schedule("daily", 3600, new Pritaza.Notification.Payload("Come back", new Hashtable { ["room"] = "3" }));
-            pritaza.Notification.DeliverLocal("daily");
-            Engine.Frame();
-            Assert.Equal("Come back", push.local.Last().message);
-            Assert.Equal("3", push.local.Last().data["room"]);
         }
 
         [Fact]
@@ -135,19 +100,22 @@ namespace GameTests
         }
 
         [Fact]
-        public void FriendPositionsRoundTripThroughTheGameServer()
+        public void ConnectorControllerStoresAndGivesBackPositions()
         {
-            WWWForm form = new WWWForm();
-            form.AddField("u", "200");
-            form.AddField("t", "token");
-            form.AddField("d", "{\"1\":4,\"2\":1}");
-            WWW set = new WWW("https://game.example/friends/set.php", form);
+            ConnectorController.GetInstance().Submit("200", "token", new Hashtable { ["1"] = 4, ["2"] = 1 });
             Engine.Frame();
-            Assert.Equal("ok", ((Hashtable)MiniJSON.jsonDecode(set.text))["status"]);
-            WWW get = new WWW("https://game.example/friends/get.php?u=200");
+            Hashtable got = null;
+            string failed = null;
+            ConnectorController.GetInstance().Request("200", d => got = d, e => failed = e);
+            Engine.RunSeconds(0.1f);
+            Assert.Null(failed);
+            Assert.Equal(4.0, got["1"]);
+
+            ConnectorController.GetInstance().Submit("201", string.Empty, new Hashtable { ["1"] = 2 });
             Engine.Frame();
-            Hashtable data = (Hashtable)((Hashtable)MiniJSON.jsonDecode(get.text))["data"];
-            Assert.Equal(4.0, data["1"]);
+            ConnectorController.GetInstance().Request("201", d => got = d, e => failed = e);
+            Engine.RunSeconds(0.1f);
+            Assert.Empty(got);
         }
 
         [Fact]

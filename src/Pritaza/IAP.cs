@@ -96,6 +96,7 @@ public class IAP : MonoBehaviour {
             }
             IAP_Binder.Consume(data.productId);
         }
+        SendMessage("OnRefresh", noConsumables);
     }
 
     public void IapPurchased(string purchase) {

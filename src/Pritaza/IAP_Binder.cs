@@ -74,6 +74,6 @@ namespace Pritaza {
             getIAP().CallStatic("consume", product_id);
         }
 
-        public static void Restore() { }
+        public static void Restore() { getIAP().CallStatic("restore"); }
     }
 }

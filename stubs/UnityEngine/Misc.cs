@@ -257,10 +257,40 @@ namespace UnityEngine
 
     namespace Advertisements
     {
-        /// <summary>Unity Ads: imported by NextGame, not called; the game's video ads go through Pritaza.</summary>
+        public enum ShowResult
+        {
+            Failed,
+            Skipped,
+            Finished
+        }
+
+        public class ShowOptions
+        {
+            public Action<ShowResult> resultCallback;
+        }
+
+        /// <summary>Unity Ads (an ad service, not rebuilt): once initialized a video is always
+        /// ready, and Show plays it to the end at once.</summary>
         public static class Advertisement
         {
-            public static bool isInitialized { get { return false; } }
+            public static readonly List<string> Shown = new List<string>();
+
+            public static bool isInitialized { get; private set; }
+
+            public static void Initialize(string gameId)
+            {
+                isInitialized = true;
+                Engine.Print("ads", "video ads initialized for " + gameId);
+            }
+
+            public static bool IsReady() { return isInitialized; }
+
+            public static void Show(ShowOptions options = null)
+            {
+                Shown.Add("video");
+                Engine.Print("ads", "video shown to the end");
+                options?.resultCallback?.Invoke(isInitialized ? ShowResult.Finished : ShowResult.Failed);
+            }
         }
     }
 }

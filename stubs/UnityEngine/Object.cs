@@ -119,6 +119,27 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
+        /// <summary>The first T on this object or below it, active objects only unless includeInactive.</summary>
+        public T GetComponentInChildren<T>(bool includeInactive = false) where T : class
+        {
+            T[] all = GetComponentsInChildren<T>(includeInactive);
+            return all.Length > 0 ? all[0] : null;
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : class
+        {
+            List<T> found = new List<T>();
+            if (!includeInactive && !activeInHierarchy) return found.ToArray();
+            Engine.Walk(transform_, t =>
+            {
+                foreach (Component c in t.gameObject_.components)
+                {
+                    if (c is T x && !c.destroyed) found.Add(x);
+                }
+            }, !includeInactive);
+            return found.ToArray();
+        }
+
         public Component AddComponent(Type type) { return Engine.AddComponent(this, type); }
 
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
@@ -169,6 +190,10 @@ namespace UnityEngine
         public T GetComponent<T>() where T : class { return gameObject_.GetComponent<T>(); }
 
         public Component GetComponent(Type type) { return gameObject_.GetComponent(type); }
+
+        public T GetComponentInChildren<T>(bool includeInactive = false) where T : class { return gameObject_.GetComponentInChildren<T>(includeInactive); }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : class { return gameObject_.GetComponentsInChildren<T>(includeInactive); }
 
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
