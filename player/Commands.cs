@@ -89,6 +89,8 @@ namespace GamePlayer
                 {
                     Vector3 scale = t.lossyScale;
                     if (scale.x == 0f || scale.y == 0f) return;
+                    SpriteRenderer empty = t.GetComponent<SpriteRenderer>();
+                    if (empty != null && empty.sprite == null && t.childCount == 0) return;
                     string path = Engine.PathOf(t.gameObject);
                     if (under != null && !(path == under || path.StartsWith(under + "/"))) return;
                     StringBuilder sb = new StringBuilder("  " + path);
@@ -105,6 +107,8 @@ namespace GamePlayer
         {
             GameObject go = Find(path);
             Input.SetMousePosition(ScreenPoint(go));
+            Collider2D hit = Input.HitTest(Input.mousePosition);
+            if (hit == null || hit.gameObject != go) Say("(the press lands on " + (hit == null ? "nothing" : Engine.PathOf(hit.gameObject)) + ")");
             Input.SetMouseButton(true);
             Engine.Frame();
             Input.SetMouseButton(false);
@@ -118,10 +122,12 @@ namespace GamePlayer
             Input.SetMousePosition(ScreenPoint(objs[0]));
             Input.SetMouseButton(true);
             Engine.Frame();
+            Engine.Frame();
             foreach (GameObject go in objs.Skip(1))
             {
+                // Four frames a cell, about the pace of a finger.
                 Input.SetMousePosition(ScreenPoint(go));
-                Engine.Frame();
+                for (int i = 0; i < 4; i++) Engine.Frame();
             }
             Input.SetMouseButton(false);
             Engine.Frame();

@@ -15,7 +15,7 @@ namespace GamePlayer
             Add<Tutorial>(camera, t => t.stage = Tutorial.TutorialStage.HOUSE_SELECT);
             Add<UpdateUserPic>(camera);
 
-            GameObject move = Obj("move_camera", camera, 0f, 0f, 9f);
+            GameObject move = Obj("move_camera", camera, 0f, 0f, 12f);
             Add<MoveCamera>(move, m => m.fix_x = true);
             Add<BoxCollider2D>(move, c => c.size = new Vector2(6f, 10f));
 
@@ -57,6 +57,7 @@ namespace GamePlayer
             Add<SetImg>(art);
             Add<SpriteRenderer>(Obj("up", art, 0f, 2.5f));
             Add<SpriteRenderer>(Obj("down", art, 0f, -2.5f));
+            Add<MakeSprite>(Add<SpriteRenderer>(Obj("pic", Obj("user", episode, 0f, 4.2f, -0.1f))).gameObject);
             for (int i = 1; i <= Const.HOUSE_MAX; i++)
             {
                 GameObject house = Button("house_" + i, episode, i % 2 == 1 ? -1.2f : 1.2f, 3f - (i - 1) / 2 * 1.8f, 0f, 2f, 1.4f);

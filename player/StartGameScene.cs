@@ -88,10 +88,13 @@ namespace GamePlayer
             Add<MainMenu>(Button("login", ask, 0f, 0f, -0.1f), m => m.stage = MainMenu.ButtonStage.FB_LOGIN);
             Add<CloseAskForFB>(Button("close", ask, 1.5f, 1.5f, -0.1f, 0.5f, 0.5f));
 
-            // Fading in leads to the game (listener.PlayContinue), fading out to the map.
+            // Fading in leads to the game (listener.PlayContinue), fading out to the map through
+            // the guest button's way there (MainMenu.GoToMap opens the first room).
             GameObject fade = Obj("fade", camera, 0f, 0f, 1f);
             Add<listener>(fade);
-            Tween(fade, playIn: new[] { FadeOutTo(fade, "PlayContinue") }, playOut: new[] { FadeOutTo(fade, "LoadScene", "HouseSelectMenu") });
+            GameObject toMap = Obj("to_map", fade);
+            Add<MainMenu>(toMap, m => m.stage = MainMenu.ButtonStage.GUEST);
+            Tween(fade, playIn: new[] { FadeOutTo(fade, "PlayContinue") }, playOut: new[] { FadeOutTo(toMap, "OnMouseUpAsButton") });
 
             GameObject wait = Obj("wait", camera, 0f, 0f, 0.5f);
             Add<SpriteRenderer>(wait, r => r.sprite = Sprite.Blank("_ui/wait"));

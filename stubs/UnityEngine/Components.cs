@@ -209,7 +209,7 @@ namespace UnityEngine
             Vector3 s = transform.lossyScale;
             Vector3 c = transform.TransformPoint(new Vector3(offset.x, offset.y, 0f));
             float hw = Math.Abs(size.x * s.x) / 2f, hh = Math.Abs(size.y * s.y) / 2f;
-            return p.x >= c.x - hw && p.x <= c.x + hw && p.y >= c.y - hh && p.y <= c.y + hh;
+            return hw > 0f && hh > 0f && p.x >= c.x - hw && p.x <= c.x + hw && p.y >= c.y - hh && p.y <= c.y + hh;
         }
     }
 }

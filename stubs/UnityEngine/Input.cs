@@ -143,7 +143,7 @@ namespace UnityEngine
                 if (down != null) Send(down, "OnMouseDown");
             }
             if (hit != null) Send(hit, "OnMouseOver");
-            if (button && down != null) Send(down, "OnMouseDrag");
+            if (button && lastButton && down != null) Send(down, "OnMouseDrag");
             if (!button && lastButton && down != null)
             {
                 Collider2D d = down;

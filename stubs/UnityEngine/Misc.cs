@@ -57,15 +57,25 @@ namespace UnityEngine
 
         public static void ReportProgress(string achievementID, double progress, Action<bool> callback)
         {
-            Reports.Add("achievement " + achievementID + " " + progress.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            Engine.Print("social", Reports[Reports.Count - 1]);
-            callback?.Invoke(true);
+            Report("achievement " + achievementID + " " + progress.ToString(System.Globalization.CultureInfo.InvariantCulture), callback);
         }
 
         public static void ReportScore(long score, string board, Action<bool> callback)
         {
-            Reports.Add("score " + board + " " + score);
-            Engine.Print("social", Reports[Reports.Count - 1]);
+            Report("score " + board + " " + score, callback);
+        }
+
+        /// <summary>Kept while the local user is signed in; refused (false) otherwise.</summary>
+        private static void Report(string what, Action<bool> callback)
+        {
+            if (!localUser_.authenticated)
+            {
+                Engine.Print("social", what + " refused: not signed in");
+                callback?.Invoke(false);
+                return;
+            }
+            Reports.Add(what);
+            Engine.Print("social", what);
             callback?.Invoke(true);
         }
 
