@@ -66,5 +66,24 @@ namespace GameTests
             Dictionary<string, string> d = new Dictionary<string, string> { ["k"] = "v\"q" };
             Assert.Equal("v\"q", ((Hashtable)MiniJSON.jsonDecode(d.toJson()))["k"]);
         }
+    
+        [Fact]
+        public void WallAndLinkBitHelpersPickTheBoardSprites()
+        {
+            Assert.Equal(5, global::Utils.get3Bit(11, 1));
+            Assert.Equal(3, global::Utils.get2Bit(9, 0, 3));
+            Assert.Equal(25, global::Utils.getCornerWall(1, 2));
+            Assert.Equal(42, global::Utils.getSideWall(2, 1));
+            Assert.True(global::Utils.moveFull(5));
+            Assert.False(global::Utils.moveFull(16 | 4));
+            Assert.True(global::Utils.moveOne(8));
+            Assert.False(global::Utils.moveOne(16));
+            Assert.True(global::Utils.checkLink(9, Def.MoveDir.SOUTH));
+            Assert.False(global::Utils.checkLink(9, Def.MoveDir.EAST));
+            Assert.Equal(new Vector3(3f, 0f, 0f), global::Utils.LockAxis(Vector3.zero, new Vector3(3f, 2f, 0f)));
+            Assert.Equal(new Vector3(0f, -4f, 0f), global::Utils.LockAxis(Vector3.zero, new Vector3(1f, -4f, 0f)));
+            Assert.Equal(1f, global::Utils.MinScaleRoom(3, 3));
+            Assert.Equal(720f / 9f / 128f, global::Utils.MinScaleRoom(8, 8), 4);
+        }
     }
 }
