@@ -1,0 +1,139 @@
+using System.Collections.Generic;
+using System.Linq;
+using Dorvilio;
+using LibraryExample;
+using Pritaza;
+using UnityEngine;
+using Xunit;
+
+namespace GameTests
+{
+    /// <summary>The helper library's parts that the game does not call, run through the example's steps
+    /// and subclasses (the game's own singletons, where the player made one, stand in for the example's).</summary>
+    public class ExampleTests : Harness
+    {
+        [Fact]
+        public void NotificationsScheduleByKeyRegisterForPushAndHandPayloadsOn()
+        {
+            List<string> said = ExampleProgram.RunNotifications();
+            Assert.Contains("scheduled daily_gift: True, reminder: False", said);
+            Assert.False(pritaza.Notification.Scheduled.ContainsKey("daily_gift"));
+            Assert.Contains("push server: u=alice appid=" + Pritaza.Notification.instance.appId, said);
+            Assert.Contains("after logout, push server: none", said);
+
+            Dictionary<string, string> registration = Servers.PushRegistrations[pritaza.Notification.DeviceToken];
+            Assert.Equal("bob", registration["u"]);
+            Assert.Equal("example-app", registration["appid"]);
+            Assert.Equal("example-token", registration["token"]);
+            ExampleNotificationV2 v2 = (ExampleNotificationV2)Notification_v2.instance;
+            Assert.Equal(new[] { "local A new room is open {\"room\":12}", "remote Friends are ahead {}" }, v2.heard);
+        }
+
+        [Fact]
+        public void RedeemAcceptsAKnownCodeOnceRefusesOthersAndNeedsAUser()
+        {
+            ExampleProgram.RunRedeem();
+            ExampleRedeem redeem = (ExampleRedeem)Redeem.Instance;
+            Assert.Contains("[log] no user, can't submit transaction.", Traced("log"));
+            Assert.Equal(new[]
+            {
+                "accepted WELCOME100: 100 gold added.",
+                "refused WELCOME100 (error 2): This code was already used.",
+                "refused NOT-A-CODE (error 1): Unknown code."
+            }, redeem.results);
+            Assert.Contains("example-game/" + ExampleProgram.User + "/WELCOME100", Servers.Redeemed);
+        }
+
+        [Fact]
+        public void PaidPurchaseIsCheckedByThePaymentServerThenConsumed()
+        {
+            try
+            {
+                ExampleProgram.RunPurchase();
+                ExampleIap iap = (ExampleIap)RemoteIapBehaviour.instance;
+                Assert.True(iap.IsReady());
+                Assert.Contains("failed " + ExampleProgram.UnpaidProduct + ": payment declined: no payment method on this device", iap.heard);
+                Assert.Contains(iap.heard, h => h.StartsWith("purchased " + ExampleProgram.PaidProduct + " order "));
+                Dictionary<string, string> receipt = Servers.Receipts.Last();
+                Assert.Equal(ExampleProgram.User, receipt["u"]);
+                Assert.Equal("example-game", receipt["g"]);
+                Assert.Contains(ExampleProgram.PaidProduct, receipt["t"]);
+                Assert.Contains("[iap] consumed " + ExampleProgram.PaidProduct, Traced("iap"));
+                Assert.False(IAP_Binder.IsPurchased(ExampleProgram.PaidProduct));
+            }
+            finally
+            {
+                // The billing stand-in answers one listener: hand it back to the game's store.
+                if (Pritaza.IAP.instance != null) IAP_Binder.Bind(Pritaza.IAP.instance.playKey, Pritaza.IAP.OBJECT_NAME, new string[0]);
+                Engine.Frame();
+            }
+        }
+
+        [Fact]
+        public void BundleLoadersSetUpWithProgressLoadByNameAndAnswerUnknownBundles()
+        {
+            List<string> said = ExampleProgram.RunBundles();
+            Assert.True(ExampleProgram.Remote.IsReady());
+            Assert.Equal("icon_star", ExampleProgram.Remote.Load<Texture2D>("icons", "icon_star").name);
+            Assert.Null(ExampleProgram.Remote.Load<Texture2D>("missing", "icon_star"));
+            Assert.True(ExampleProgram.U5.IsReady());
+            Assert.Equal("room_frame", ExampleProgram.U5.Load<Texture2D>("rooms", "room_frame").name);
+            Assert.Null(ExampleProgram.U5.Load<Texture2D>("missing", "room_frame"));
+            Assert.Equal(2, said.Count(l => l == "progress 1 2/2"));
+            Assert.Contains("remote unknown bundle: null", said);
+            Assert.Contains("U5 unknown bundle: no answer", said);
+            Assert.Contains("notice notice_1/popup: popup (Texture2D)", said);
+            Assert.Contains("notice unknown bundle: no answer", said);
+        }
+
+        [Fact]
+        public void UiPartsFillRowsNearTheScrollbarAnswerDialogsAndChangeAnimators()
+        {
+            ExampleProgram.RunUi();
+            Transform content = ExampleProgram.Scroll.transform.Find("Content");
+            Assert.Equal(Enumerable.Range(14, 12), content.Cast<Transform>().Where(t => t.childCount > 0).Select(t => int.Parse(t.name)));
+            Assert.Equal(new[] { "positive Alice", "negative " }, GameObject.Find("ExampleDialog").GetComponent<ExampleDialog>().answers);
+            Assert.Null(GameObject.Find("ExamplePopup"));
+            Assert.Null(GameObject.Find("ExampleBanner"));
+
+            Animator animator = GameObject.Find("ExampleAnimated").GetComponent<Animator>();
+            Assert.False(animator.GetBool("open"));
+            Assert.Equal(1.75f, animator.GetFloat("speed"));
+            Assert.Equal(2, animator.GetInteger("level"));
+            Assert.Contains("mailto:support@example.com?subject=Level%2012&body=I%20am%20stuck", Application.OpenedUrls);
+            Assert.Contains("https://example.com/more-games", Application.OpenedUrls);
+            Assert.Contains("https://example.com/news", pritaza.WebViewActivity.Opened);
+        }
+
+        [Fact]
+        public void ValuesDeviceSocialAndAnalyticsAnswer()
+        {
+            List<string> said = ExampleProgram.RunValues();
+            Assert.Equal(3, ExampleProgram.Listener.fired);
+            Assert.Equal("after tampering: gold 150, speed 1.5, score 12345.678; listener told 3 times", said.Last());
+
+            ExampleProgram.RunDevice();
+            Assert.True(pritaza.Native.Immersive);
+            Assert.Contains("vibrate", pritaza.Native.Shown);
+            Assert.Equal("example-banner", pritaza.Ads.BannerId);
+            Assert.Equal(Ads.BANNER_POSITION_BOTTOM_CENTER, pritaza.Ads.BannerPos);
+            Assert.False(pritaza.Ads.BannerShown);
+
+            ExampleProgram.RunSocial();
+            Assert.True(GameSocial.IsAuthenticated());
+            Assert.Equal("1000", GameSocial.user.id);
+            Assert.Contains("achievement CgkIexample_first_clear 100", Social.Reports);
+            Assert.Contains("score best_stars 42", Social.Reports);
+            Assert.Contains("[social] leaderboard best_stars shown", Traced("social"));
+
+            List<string> analytics = ExampleProgram.RunAnalytics();
+            Assert.Contains("config (no values set): welcome \"Hello\", sale False, lives 5, bonus 1.5", analytics);
+            Assert.Contains("screenview &cd=Shop", pritaza.GA.Hits);
+            Assert.Equal("screenview ", pritaza.GA.Hits[pritaza.GA.Hits.Count - 4]);
+            Assert.Contains("timing bundles/setup/remote 1200 ms", pritaza.GA.Hits);
+            Assert.Equal("exception bundle missing", pritaza.GA.Hits.Last());
+            Assert.Contains(new KeyValuePair<DorvilioOperations, string>(DorvilioOperations.SetDefaultSkipTime, "5"), DorvilioNativeExtension.Operations);
+            Assert.DoesNotContain(DorvilioNativeExtension.Operations, kv => kv.Value == "shop");
+        }
+    }
+}
