@@ -124,6 +124,7 @@ namespace GameTests
             Assert.Equal("1000", GameSocial.user.id);
             Assert.Contains("achievement CgkIexample_first_clear 100", Social.Reports);
             Assert.Contains("score best_stars 42", Social.Reports);
+            Social.localUser_.SignOutForTest();
             Assert.Contains("[social] leaderboard best_stars shown", Traced("social"));
 
             List<string> analytics = ExampleProgram.RunAnalytics();

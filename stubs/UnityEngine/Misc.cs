@@ -215,6 +215,12 @@ namespace UnityEngine
                 Engine.Print("social", "local user signed in");
                 callback?.Invoke(true);
             }
+
+            /// <summary>Stand-in side, for tests: back to signed out.</summary>
+            public void SignOutForTest()
+            {
+                authenticated = false;
+            }
         }
     }
 
