@@ -83,6 +83,7 @@ namespace GamePlayer
         public static void Look(string under)
         {
             Say("scene " + Engine.ActiveScene);
+            if (UnityEngine.Camera.main != null) Say("camera at " + UnityEngine.Camera.main.transform.position);
             foreach (GameObject r in Engine.Roots)
             {
                 Engine.Walk(r.transform, t =>

@@ -48,7 +48,7 @@ namespace GamePlayer
             GameObject left = Obj("left", menu, -1.6f, -1f);
             GameObject right = Obj("right", menu, 1.6f, -1f);
             RankButton(left, "novice", 0f, TextDB.TextType.PACK_EASY);
-            RankButton(left, "intermediate", -0.8f, TextDB.TextType.PACK_HARD);
+            RankButton(left, "intermediate", 0.8f, TextDB.TextType.PACK_HARD);
             RankButton(right, "beginner", 0f, TextDB.TextType.PACK_MEDIUM);
 
             GameObject version = Obj("version", menu, 2f, -4.7f);

@@ -49,6 +49,7 @@ public class RoomSelectEnter : MonoBehaviour {
         if (save == 0) { //> 아직 언락이 안된 보드일 경우 언락의 애니 실행
             if (!room_unlock.activeInHierarchy)
             {
+                room_unlock.GetComponentInChildren<RoomUnlock>(true).room_unlock = transform.parent.parent.gameObject;
                 room_unlock.GetComponent<tween>().ActiveBeforePlayIn();
             }
         }

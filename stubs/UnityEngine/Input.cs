@@ -148,8 +148,8 @@ namespace UnityEngine
             {
                 Collider2D d = down;
                 down = null;
-                Send(d, "OnMouseUp");
                 if (d == hit) Send(d, "OnMouseUpAsButton");
+                Send(d, "OnMouseUp");
             }
         }
 
