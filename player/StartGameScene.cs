@@ -12,6 +12,7 @@ namespace GamePlayer
         {
             // The camera comes first, so its menus start before Main grants the first-launch gold.
             GameObject camera = Camera();
+            Add<StartGame>(camera);
 
             GameObject aura = Obj("hint_aura", camera, 0f, 3.5f, 4f);
             Add<SpriteRenderer>(aura, r => r.sprite = Sprite.Blank("_ui/aura"));

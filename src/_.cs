@@ -24,9 +24,11 @@ public class _ {
     }
     
     /// <summary>
-    /// Example: "logo" with language "fr" gives "_ui/_fr/logo".
+    /// Example: "logo" with language "fr" gives "_ui/_fr/logo"; languages T does not know use "_en".
     /// </summary>
     public static string P(string s) {
-        return "_ui/_" + Global.getLanguage()+"/"+s;
+        string lang = Global.getLanguage();
+        if (!new List<string> { "th", "fr", "ja", "de", "es", "it", "ru" }.Contains(lang)) lang = "en";
+        return "_ui/_" + lang+"/"+s;
     }
 }
