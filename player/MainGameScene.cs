@@ -61,7 +61,9 @@ namespace GamePlayer
             GameObject closer = Obj("closer", popup);
             Add<MaidClose>(closer);
             Tween(popup, playOut: new[] { Broadcast(closer, "CloseMaidUI"), Broadcast(stage, "StartFloor") });
-            GameObject notice = Popup(popup, "maid_notice");
+            // ShopOpen finds the notice under the camera; popup's PlayOut (CloseMaidUI) still hides it.
+            GameObject notice = Popup(camera, "maid_notice");
+            notice.transform.localPosition = new Vector3(0f, 0f, 2f);
             GameObject video = Button("video", notice, -0.8f, -1f, -0.1f);
             Add<ViewVideoButton>(video);
             Label("text_point", video, "", 0f, 0.4f, -0.1f);

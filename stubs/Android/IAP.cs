@@ -40,6 +40,13 @@ namespace pritaza
         /// product are paid.</summary>
         public static void SetPaidForTest(string productId) { paid.Add(productId); }
 
+        /// <summary>Test side only: nothing paid and nothing owned, as on a new device.</summary>
+        public static void ResetForTest()
+        {
+            paid.Clear();
+            owned.Clear();
+        }
+
         public static void bindAdd(string id) { bound.Add(id); }
 
         public static void bind(string key, string listener)
