@@ -76,6 +76,8 @@ namespace GamePlayer
             Add<MainMenu>(Button("rate", Popup(popup, "rate_us"), 0f, -1f, -0.1f), m => m.stage = MainMenu.ButtonStage.RATE_US);
             GameObject sharePopup = Popup(popup, "share");
             ShareButtonWithLight(sharePopup, "share_house", ShareButton.ShareType.HOUSE, 0f, -1f);
+            // Tapping share puts the panel away; a failed story brings it back (fbm_listener).
+            Tween(Find(sharePopup, "share_house"), mouse: new[] { Broadcast(sharePopup, "PlayOut") });
             foreach (string name in new[] { "no_way", "no_lock", "no_zoom", "no_reset" }) Popup(popup, name);
 
             GameObject end = Obj("endgame", camera, 0f, 0f, 3f);

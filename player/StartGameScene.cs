@@ -216,6 +216,8 @@ namespace GamePlayer
                 GameObject user = Obj("user", slot);
                 Add<SpriteRenderer>(Obj("pic", user), r => { }).gameObject.AddComponent<MakeSprite>();
                 Label("score", slot, "", 0f, 0.5f);
+                // ShowScore only shows the slots it fills.
+                slot.SetActive(false);
             }
         }
 

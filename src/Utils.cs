@@ -233,14 +233,13 @@ public class Utils {
     }
 
     /// <summary>
-    /// The short name ends in a separator plus a two-character stage, e.g. "hard_12". With room 5
-    /// that gives "&lt;hard pack text&gt; 12-004". Unknown pack types fall back to the easy pack
-    /// text.
+    /// The short name is the pack, a dash and the stage, e.g. "hard-2". With room 5 that gives
+    /// "&lt;hard pack text&gt; 02-004". Unknown pack types fall back to the easy pack text.
     /// </summary>
     public static string GetPreviousRoomNumber()
     {
         string str_house_short_name = Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().getHouse() - 1].getShortName();
-        string type = str_house_short_name.Substring(0, str_house_short_name.Length - 3);
+        string type = str_house_short_name.Substring(0, str_house_short_name.LastIndexOf('-'));
         switch (type)
         {
             case "easy":
@@ -259,7 +258,7 @@ public class Utils {
                 type = _.T(TextDB.TextType.PACK_EASY);
                 break;
         }
-        string stage = str_house_short_name.Substring(str_house_short_name.Length - 2, 2);
+        int stage = int.Parse(str_house_short_name.Substring(str_house_short_name.LastIndexOf('-') + 1));
         return string.Format(@"{0} {1:00}-{2:000}", type, stage, Global.getInst.getGameManager().getRoom() - 1);
     }
 }

@@ -424,12 +424,12 @@ namespace fbm {
 
 			// ltr_me is the zero-based centre of the window. Example with friend_max 10: me 1
 			// gives centre 2, covering ranks 1 to 5; me 10 gives centre 7, covering ranks 6 to 10;
-			// off board gives centre 7, showing ranks 6 to 9 then the player.
+			// off board gives centre 8, showing ranks 7 to 10 then the player.
 			show_list = new List<UserData>();
 			int ltr_me = me - 1;
 			if (me - 3 < 0) ltr_me++;
 			if (me - 2 < 0) ltr_me++;
-			if (me > friend_max) ltr_me--; // over board
+			if (me + 2 > friend_max) ltr_me--; // last two on board or over board
 			if (me + 1 > friend_max) ltr_me--; // board range is -1
 			// Every path assumes at least five entries; a smaller friend_max indexes outside
 			// friend_.

@@ -107,16 +107,20 @@ namespace Facebook.Unity
 
         private static long? myScore;
 
+        /// <summary>Test side: while set, the player cancels the log-in dialog.</summary>
+        public static bool DeclineLogIn;
+
         public static bool IsInitialized { get; private set; }
 
         public static bool IsLoggedIn { get { return AccessToken.CurrentAccessToken != null; } }
 
-        /// <summary>Test side: logged out, posts and the posted score gone; initialization stays.</summary>
+        /// <summary>Test side: logged out, posts and the posted score gone, log-ins accepted; initialization stays.</summary>
         public static void ResetForTest()
         {
             AccessToken.CurrentAccessToken = null;
             Posts.Clear();
             myScore = null;
+            DeclineLogIn = false;
         }
 
         public static void Init(InitDelegate onInitComplete, HideUnityDelegate onHideUnity = null)
@@ -144,6 +148,11 @@ namespace Facebook.Unity
                 if (!IsInitialized)
                 {
                     r.Error = "FB.Init has not completed";
+                }
+                else if (DeclineLogIn)
+                {
+                    r.Cancelled = true;
+                    Engine.Print("fb", "log-in cancelled");
                 }
                 else
                 {
