@@ -31,9 +31,9 @@ public class NextGame : MonoBehaviour
         // and the game scene reloads; otherwise the house select menu opens.
         if (room <= Global.getInst.getGameManager().house_data[house-1].getRoomCount())
         {
-            if (PlayerPrefs.GetInt(Global.getInst.getGameManager().house_data[house-1].getName() + "_" + (room+1), 0) == 1)
+            if (PlayerPrefs.GetInt(Global.getInst.getGameManager().house_data[house-1].getName() + "_" + room, 0) == 1)
 			{
-				PlayerPrefs.SetInt(Global.getInst.getGameManager().house_data[house-1].getName() + "_" + (room+1), 2);
+				PlayerPrefs.SetInt(Global.getInst.getGameManager().house_data[house-1].getName() + "_" + room, 2);
 			}
 
             Global.getInst.getGameManager().setRoom(room);

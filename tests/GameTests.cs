@@ -1,0 +1,376 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace GameTests
+{
+    /// <summary>The game: the board, drawing and erasing, clearing, hints, reset and restart, next
+    /// room, zoom, lessons, videos, popups, wiping data and the back key.</summary>
+    public class GameTests : Harness
+    {
+        private static GameManager Gm { get { return Global.getInst.getGameManager(); } }
+
+        private static void Run(string line) { GamePlayer.Commands.Run(line); }
+
+        private static GameObject Find(string path) { return GamePlayer.Commands.Find(path); }
+
+        private static string Cell(int i, int j) { return "\"stage/floor_data/layer_draw/draw " + i + " - " + j + "\""; }
+
+        /// <summary>A drag over cells given as (i, j) pairs.</summary>
+        private static void Drag(params int[] ij)
+        {
+            Run("drag " + string.Join(" ", Enumerable.Range(0, ij.Length / 2).Select(k => Cell(ij[2 * k], ij[2 * k + 1]))));
+        }
+
+        private static int Mark(int i, int j) { return Gm.stage.mark[i + 1, j + 1].GetComponent<MarkData>().data; }
+
+        private static HintData Hint(int i, int j) { return Gm.stage.hint[i + 1, j + 1].GetComponent<HintData>(); }
+
+        private static int Gold { get { return Utils.getGameData().gold; } }
+
+        /// <summary>Loads the game at a house and room, as the map does.</summary>
+        private static void Enter(int house, int room, float wait = 2f)
+        {
+            Engine.LoadScene("StartGame");
+            Engine.Frame();
+            Gm.setHouse(house);
+            Gm.setRoom(room);
+            Global.getInst.getSceneManager().loadScene("MainGame");
+            Engine.RunSeconds(wait);
+        }
+
+        /// <summary>A fresh install's title, play, the log-in prompt closed: house 1 room 1 behind
+        /// its rule prompt.</summary>
+        private static void PlayFromTheTitle()
+        {
+            Facebook.Unity.FB.ResetForTest();
+            PlayerPrefs.DeleteAll();
+            Engine.LoadScene("StartGame");
+            Engine.Frame();
+            Gm.setHouse(1);
+            Gm.setRoom(1);
+            Run("click Camera/main_menu/play");
+            Engine.RunSeconds(1);
+            Run("click Camera/first_play/close");
+            Engine.RunSeconds(3);
+        }
+
+        /// <summary>The drag through the room's solution: from the ring cell before one door, through
+        /// every cell, out through the other door.</summary>
+        private static void DragSolution()
+        {
+            Def.RoomData room = Gm.data;
+            int[] di = { -1, 0, 0, 1 }, dj = { 0, -1, 1, 0 };
+            int h = room.height, w = room.width, ci = -1, cj = -1, pi = -1, pj = -1;
+            for (int i = 0; i < h && ci < 0; i++)
+                for (int j = 0; j < w && ci < 0; j++)
+                    for (int d = 0; d < 4 && ci < 0; d++)
+                        if (((room.data[i, j] >> 4) & (1 << d)) != 0 && (i + di[d] < 0 || j + dj[d] < 0 || i + di[d] >= h || j + dj[d] >= w))
+                        {
+                            pi = i + di[d]; pj = j + dj[d]; ci = i; cj = j;
+                        }
+            List<int> path = new List<int> { pi, pj };
+            while (ci >= 0 && cj >= 0 && ci < h && cj < w)
+            {
+                path.Add(ci); path.Add(cj);
+                for (int d = 0; d < 4; d++)
+                {
+                    if (((room.data[ci, cj] >> 4) & (1 << d)) == 0 || (ci + di[d] == pi && cj + dj[d] == pj)) continue;
+                    pi = ci; pj = cj; ci += di[d]; cj += dj[d];
+                    break;
+                }
+            }
+            path.Add(ci); path.Add(cj);
+            Drag(path.ToArray());
+            Engine.RunSeconds(3);
+        }
+
+        [Fact]
+        public void EnteringARoomBuildsItsBoardScaledToTheScreen()
+        {
+            Enter(3, 49);
+            int w = Gm.data.width, h = Gm.data.height;
+            Transform data = Find("stage/floor_data").transform;
+            Assert.Equal((w + 2) * (h + 2), data.Find("layer_floor").childCount);
+            Assert.Equal((w + 2) * (h + 2), data.Find("layer_draw").childCount);
+            Assert.True(data.Find("layer_wall").childCount > 0);
+            Assert.Equal(Utils.MinScaleRoom(w, h), Find("stage").transform.localScale.x);
+            Assert.True(Find("stage").transform.localScale.x < 1f);
+            Assert.Equal(-0.6f, data.Find("layer_draw").position.y, 2);
+            Assert.Equal(InGameTutorial.InGameTutorialType.NONE, Find("stage").GetComponent<InGameTutorial>().type);
+            Assert.Empty(Engine.Errors);
+        }
+
+        [Fact]
+        public void DraggingLaysLinksWhereWallsAllowAndErasesOnTheWayBack()
+        {
+            Enter(1, 2);
+            Drag(0, 0, 0, 1);
+            Assert.Equal(0, Mark(0, 0) | Mark(0, 1));
+
+            Drag(-1, 0, 0, 0, 1, 0);
+            Assert.Equal(new[] { 8, 9, 1 }, new[] { Mark(-1, 0), Mark(0, 0), Mark(1, 0) });
+            Assert.Equal(2, Traced("sound").Count(s => s.Contains("note/add")));
+
+            Drag(1, 0, 0, 0);
+            Assert.Equal(new[] { 8, 1, 0 }, new[] { Mark(-1, 0), Mark(0, 0), Mark(1, 0) });
+            Assert.Contains(Traced("sound"), s => s.Contains("note/remove"));
+            Assert.Empty(Engine.Errors);
+        }
+
+        [Fact]
+        public void SetLinkNeedsOneOpenSideNoThirdLinkAndErasingKeepsLockedSides()
+        {
+            Enter(1, 7);
+            GameObject D(int i, int j) { return Find("stage/floor_data/layer_draw/draw " + i + " - " + j); }
+            Gm.draw_mode = true;
+            Gm.SetLink(new List<GameObject> { D(-1, 0), D(0, 0), D(0, 1) });
+            Assert.Equal(new[] { 8, 5, 2 }, new[] { Mark(-1, 0), Mark(0, 0), Mark(0, 1) });
+            Gm.SetLink(new List<GameObject> { D(0, 0), D(1, 0) });
+            Gm.SetLink(new List<GameObject> { D(1, 0), D(1, 1) });
+            Assert.Equal(new[] { 5, 0, 0 }, new[] { Mark(0, 0), Mark(1, 0), Mark(1, 1) });
+
+            Gm.stage.m_lock[1, 2].GetComponent<MarkData>().data = 2;
+            Gm.draw_mode = false;
+            Gm.SetLink(new List<GameObject> { D(0, 0), D(0, 1) });
+            Assert.Equal(new[] { 1, 2 }, new[] { Mark(0, 0), Mark(0, 1) });
+        }
+
+        [Fact]
+        public void CheckEndGameNeedsEveryInnerCellToMatchTheSolutionExactly()
+        {
+            Enter(1, 2);
+            Def.RoomData room = Gm.data;
+            for (int i = 0; i < room.height; i++)
+                for (int j = 0; j < room.width; j++) Gm.stage.mark[i + 1, j + 1].GetComponent<MarkData>().data = room.data[i, j] >> 4;
+            Gm.stage.mark[2, 2].GetComponent<MarkData>().data |= 8;
+            Gm.drawMark();
+            Assert.False(Gm.stage.stage_clear);
+
+            Gm.stage.mark[2, 2].GetComponent<MarkData>().data = room.data[1, 1] >> 4;
+            Gm.drawMark();
+            Assert.True(Gm.stage.stage_clear);
+            Assert.Contains(Traced("sound"), s => s.Contains("_sound/clear"));
+        }
+
+        [Fact]
+        public void SolvingARoomSavesItAndShowsTheEndPanel()
+        {
+            PlayFromTheTitle();
+            Run("click \"rule(Clone)/ok\"");
+            Engine.RunSeconds(2);
+            DragSolution();
+
+            Assert.True(Find("Camera/endgame").activeSelf);
+            Assert.True(Find("Camera/score").activeSelf);
+            Assert.Null(GameObject.Find("stage/floor_data/maid"));
+            Assert.Equal(new[] { 3, 1 }, new[] { PlayerPrefs.GetInt("Tutorial_1"), PlayerPrefs.GetInt("Tutorial_2") });
+            Assert.Equal(1, Utils.getGameData().star);
+            Assert.Equal(Const.FIRST_PLAY_GOT_HINT * Const.HINT + 1, Gold);
+            Assert.Equal(2, Gm.getRoom());
+            Assert.Contains(Traced("ga"), s => s.Contains("room_cleared/h01_r0001"));
+            Assert.Equal(2, System.Convert.ToInt32(((System.Collections.Hashtable)Pritaza.Utils.decode(PlayerPrefs.GetString(Const.POST_DATA), true))["1"]));
+            Assert.Empty(Engine.Errors);
+        }
+
+        [Fact]
+        public void NextRoomLoadsAfterTheAdAndMarksThatRoomSeen()
+        {
+            PlayFromTheTitle();
+            Run("click \"rule(Clone)/ok\"");
+            Engine.RunSeconds(2);
+            DragSolution();
+            Run("click Camera/endgame/next");
+            Engine.RunSeconds(2);
+
+            Assert.Contains(Traced("ads"), s => s.Contains("interstitial shown"));
+            Assert.Equal(2, Gm.getRoom());
+            Assert.Equal(Gm.house_data[0].getRoom(2).data, Gm.data.data);
+            Assert.Equal(2, PlayerPrefs.GetInt("Tutorial_2"));
+            Assert.Equal(0, PlayerPrefs.GetInt("Tutorial_3"));
+            Assert.False(Find("Camera/endgame").activeSelf);
+        }
+
+        [Fact]
+        public void HintCostsGoldAndShowsADoorLinkUntilItIsDrawn()
+        {
+            PlayFromTheTitle();
+            Run("click \"rule(Clone)/ok\"");
+            Engine.RunSeconds(2);
+            Run("click Camera/main_ui/head/maid");
+
+            Assert.Equal(2 * Const.HINT, Gold);
+            Assert.Equal("2", Find("Camera/main_ui/head/maid/hint/text").GetComponent<TextMesh>().text);
+            bool top = Hint(-1, 0).r == 8 && Hint(0, 0).r == 1, bottom = Hint(2, 0).r == 1 && Hint(1, 0).r == 8;
+            Assert.True(top ^ bottom);
+            if (top) Drag(-1, 0, 0, 0); else Drag(2, 0, 1, 0);
+            Assert.Equal(0, Hint(-1, 0).r | Hint(0, 0).r | Hint(1, 0).r | Hint(2, 0).r);
+        }
+
+        [Fact]
+        public void MaidCallPicksAWrongLinkFirstThenAMissingDoorLinkElseSaysNoWay()
+        {
+            Enter(1, 7);
+            Utils.setGameData(-1, 100);
+            Drag(0, 0, 0, 1);
+            Run("click Camera/main_ui/head/maid");
+            Assert.Equal(new[] { 4, 2 }, new[] { Hint(0, 0).w, Hint(0, 1).w });
+            Assert.Equal(95, Gold);
+            Drag(0, 0, 0, 1);
+            Assert.Equal(0, Hint(0, 0).w | Hint(0, 1).w);
+
+            Run("click Camera/main_ui/head/maid");
+            Assert.True((Hint(-1, 0).r == 8) ^ (Hint(-1, 2).r == 8));
+
+            for (int i = 0; i < 3; i++)
+                for (int j = 0; j < 3; j++) Hint(i, j).r = Gm.data.data[i, j] >> 4;
+            Run("click Camera/main_ui/head/maid");
+            Assert.True(Gm.no_way.activeSelf);
+            Assert.Equal(90, Gold);
+
+            Utils.setGameData(-1, Const.HINT - 1);
+            Run("click Camera/main_ui/head/maid");
+            Assert.True(Gm.maid_notice.activeSelf);
+
+            // Free in house 1 room 18.
+            Enter(1, 18);
+            Utils.setGameData(-1, 0);
+            Run("click Camera/main_ui/head/maid");
+            Assert.Equal(0, Gold);
+            Assert.False(Gm.maid_notice.activeSelf);
+            Assert.Contains(Gm.stage.hint.Cast<GameObject>(), g => g.GetComponent<HintData>().r != 0);
+        }
+
+        [Fact]
+        public void ResetClearsTheBoardAndRestartPlaysTheSameRoomAgain()
+        {
+            Enter(1, 2);
+            Drag(-1, 0, 0, 0, 1, 0);
+            Run("click Camera/main_ui/reset");
+            Assert.All(Gm.stage.mark.Cast<GameObject>(), m => Assert.Equal(0, m.GetComponent<MarkData>().data));
+            Run("click Camera/main_ui/reset");
+            Assert.True(Gm.no_reset.activeSelf);
+
+            Run("click Camera/main_ui/restart");
+            Engine.RunSeconds(2);
+            Assert.Contains(Traced("ads"), s => s.Contains("interstitial shown"));
+            Assert.Equal(2, Traced("scene").Count(s => s == "[scene] MainGame"));
+            Assert.Equal(2, Gm.getRoom());
+
+            // After a clear, "again" replays the cleared room, and clearing it again only advances.
+            DragSolution();
+            int gold = Gold;
+            Run("click Camera/endgame/again");
+            Engine.RunSeconds(2);
+            Assert.Equal(2, Gm.getRoom());
+            DragSolution();
+            Assert.Equal(3, Gm.getRoom());
+            Assert.Equal(gold, Gold);
+        }
+
+        [Fact]
+        public void PinchZoomsOnlyWhereTheTutorialStaysAtTuto()
+        {
+            Enter(3, 217);
+            Transform stage = Find("stage").transform;
+            float min = Utils.MinScaleRoom(5, 9);
+            Run("click \"zoom(Clone)/ok\"");
+            Engine.RunSeconds(1);
+            Assert.Equal(Tutorial.TutorialStage.TUTO, Camera.main.GetComponent<Tutorial>().stage);
+            Run("pinch 200");
+            Assert.Equal(1f, stage.localScale.x);
+            Run("click Camera/main_ui/zoom");
+            Assert.Equal(min, stage.localScale.x);
+            Run("click Camera/main_ui/zoom");
+            Assert.True(Gm.no_zoom.activeSelf);
+            Run("pinch 200");
+            Run("pinch -200");
+            Assert.Equal(min, stage.localScale.x);
+            Run("pinch 200");
+            Run("doubletap");
+            Assert.Equal(min, stage.localScale.x);
+
+            Enter(3, 49);
+            Assert.Equal(Tutorial.TutorialStage.NONE, Camera.main.GetComponent<Tutorial>().stage);
+            Run("pinch 200");
+            Assert.Equal(Utils.MinScaleRoom(Gm.data.width, Gm.data.height), Find("stage").transform.localScale.x);
+        }
+
+        [Fact]
+        public void LessonsHoldTheBoardForTheRulesAndStepOnAsLinksAreDrawn()
+        {
+            PlayFromTheTitle();
+            Transform draw = Find("stage/floor_data/layer_draw").transform;
+            Assert.Equal(29.4f, draw.position.y, 2);
+            Run("click \"rule(Clone)/ok\"");
+            Engine.RunSeconds(1);
+            Assert.Null(GameObject.Find("rule(Clone)"));
+            Assert.Equal(-0.6f, draw.position.y, 2);
+
+            Enter(1, 7);
+            Assert.Equal(Tutorial.TutorialStage.PLAY, Camera.main.GetComponent<Tutorial>().stage);
+            Assert.Equal(InGameTutorial.InGameTutorialType.DELETE, Find("stage").GetComponent<InGameTutorial>().type);
+            Drag(-1, 0, 0, 0, 1, 0, 2, 0, 2, 1, 2, 2, 1, 2, 0, 2, -1, 2);
+            Drag(0, 2, 1, 2);
+            Assert.Equal(new[] { "[anim] delete(Clone)/delete plays delete2", "[anim] delete(Clone)/delete plays delete3" }, Traced("anim"));
+        }
+
+        [Fact]
+        public void VideosGiveHintGoldUntilTheDaysVideosRunOut()
+        {
+            Enter(1, 2);
+            Utils.setGameData(-1, 0);
+            Run("click Camera/main_ui/head/maid");
+            for (int i = 0; i < 5; i++) Run("click Camera/popup/maid_notice/video");
+
+            Assert.Equal(5 * Const.VIDEO_GOT_HINT * Const.HINT, Gold);
+            Assert.Equal("5", Find("Camera/main_ui/head/maid/hint/text").GetComponent<TextMesh>().text);
+            Assert.Equal(0, VideoAdsController.GetInstance().GetVideoDisplayCount());
+            Assert.False(Gm.maid_notice.transform.Find("video").gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void TheLastRoomOfAHouseOpensTheNextAndClosingItsShareShowsTheEndPanelAfterTheAd()
+        {
+            Enter(1, 30);
+            DragSolution();
+            Assert.True(Gm.share.activeSelf);
+            Assert.False(Find("Camera/endgame").activeSelf);
+            Assert.Equal(new[] { 2, 1 }, new[] { Gm.getHouse(), Gm.getRoom() });
+
+            Run("click Camera/popup/share/close");
+            Assert.False(Gm.share.activeSelf);
+            Assert.Contains(Traced("ads"), s => s.Contains("interstitial shown"));
+            Assert.True(Find("Camera/endgame").activeSelf);
+        }
+
+        [Fact]
+        public void WipingDataFromTheSettingsDeletesEveryPref()
+        {
+            Engine.LoadScene("StartGame");
+            Engine.Frame();
+            Assert.NotEmpty(PlayerPrefs.All);
+            Run("click Camera/main_menu/setting_button");
+            Engine.RunSeconds(1);
+            Run("click Camera/setting/reset");
+            Assert.Empty(PlayerPrefs.All);
+        }
+
+        [Fact]
+        public void BackKeyLeavesTheRoomTheWayItCameIn()
+        {
+            Enter(1, 2);
+            Gm.back_to_map = "RoomSelect";
+            Run("key Escape");
+            Engine.RunSeconds(1);
+            Assert.Equal("HouseSelectMenu", Engine.ActiveScene);
+
+            Enter(1, 2);
+            Gm.back_to_map = "StartGame";
+            Run("key Escape");
+            Engine.RunSeconds(1);
+            Assert.Equal("StartGame", Engine.ActiveScene);
+        }
+    }
+}
