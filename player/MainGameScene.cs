@@ -51,7 +51,6 @@ namespace GamePlayer
                 s.type2 = TextDB.TextType.MENU_HEAD_LEVEL;
             });
             Add<RestartGame>(Button("reset", ui, -1.5f, -4.4f, 0f, 0.8f, 0.8f), r => r.reset = false);
-            Add<RestartGame>(Button("restart", ui, -0.5f, -4.4f, 0f, 0.8f, 0.8f), r => r.reset = true);
             Add<ResetZoom>(Button("zoom", ui, 0.5f, -4.4f, 0f, 0.8f, 0.8f));
             Add<ShopOpen>(Button("shop", ui, 1.5f, -4.4f, 0f, 0.8f, 0.8f));
 

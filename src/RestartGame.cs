@@ -78,7 +78,7 @@ public class RestartGame : MonoBehaviour
 			// interstitial is finished.
 			InterstitialController.GetInstance().DoShowAds(delegate
 			{
-				if (Global.getInst.getGameManager().end_game) Global.getInst.getGameManager().setRestart();
+				Global.getInst.getGameManager().setRestart();
 				Global.getInst.getSceneManager().loadScene("MainGame");
 			});
 			return;

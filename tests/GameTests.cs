@@ -252,17 +252,13 @@ namespace GameTests
             Run("click Camera/main_ui/reset");
             Assert.True(Gm.no_reset.activeSelf);
 
-            Run("click Camera/main_ui/restart");
-            Engine.RunSeconds(2);
-            Assert.Contains(Traced("ads"), s => s.Contains("interstitial shown"));
-            Assert.Equal(2, Traced("scene").Count(s => s == "[scene] MainGame"));
-            Assert.Equal(2, Gm.getRoom());
-
-            // After a clear, "again" replays the cleared room, and clearing it again only advances.
+            // After a clear, "again" replays the cleared room after the ad, and clearing it again only advances.
             DragSolution();
             int gold = Gold;
             Run("click Camera/endgame/again");
             Engine.RunSeconds(2);
+            Assert.Contains(Traced("ads"), s => s.Contains("interstitial shown"));
+            Assert.Equal(2, Traced("scene").Count(s => s == "[scene] MainGame"));
             Assert.Equal(2, Gm.getRoom());
             DragSolution();
             Assert.Equal(3, Gm.getRoom());
@@ -322,7 +318,7 @@ namespace GameTests
             Enter(1, 2);
             Utils.setGameData(-1, 0);
             Run("click Camera/main_ui/head/maid");
-            for (int i = 0; i < 5; i++) Run("click Camera/popup/maid_notice/video");
+            for (int i = 0; i < 5; i++) Run("click Camera/maid_notice/video");
 
             Assert.Equal(5 * Const.VIDEO_GOT_HINT * Const.HINT, Gold);
             Assert.Equal("5", Find("Camera/main_ui/head/maid/hint/text").GetComponent<TextMesh>().text);
