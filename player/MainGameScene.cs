@@ -67,6 +67,7 @@ namespace GamePlayer
             Add<ViewVideoButton>(video);
             Label("text_point", video, "", 0f, 0.4f, -0.1f);
             Add<ShopOpen>(Button("shop", notice, 0.8f, -1f, -0.1f));
+            ShareButtonWithLight(notice, "share_game", ShareButton.ShareType.GAME, 0f, -2.2f);
             GameObject buyLock = Popup(popup, "buy_lock");
             Add<TryBuy>(Button("buy", buyLock, -0.8f, -1f, -0.1f), t => t.type = TryBuy.ProductType.BUY_LOCK);
             Add<Restore>(Button("restore", buyLock, 0.8f, -1f, -0.1f));

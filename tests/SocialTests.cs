@@ -245,6 +245,22 @@ namespace GameTests
         }
 
         [Fact]
+        public void SharingFromTheHintNoticeClosesItAndRewardsTheStory()
+        {
+            LogInOnTitle();
+            GameManager gm = Global.getInst.getGameManager();
+            gm.setHouse(1);
+            gm.setRoom(2);
+            Engine.LoadScene("MainGame");
+            Engine.RunSeconds(2);
+            Utils.setGameData(-1, 0);
+            Run("click Camera/main_ui/head/maid", "click Camera/maid_notice/share_game", "wait 1");
+            Assert.StartsWith(Const.WEB_URL + "/story/", FB.Posts.Single(p => p.Key == "me/line-maze:complete").Value["episode"]);
+            Assert.False(gm.maid_notice.activeSelf);
+            Assert.Equal(Const.HINT * Const.SHARE_GOT_HINT, Gold());
+        }
+
+        [Fact]
         public void ClearReportsAchievementsAndBestStarsOnceSignedIn()
         {
             Pritaza.GameSocial.Authenticate(null);
