@@ -56,33 +56,9 @@ namespace GameTests
             Engine.RunSeconds(3);
         }
 
-        /// <summary>The drag through the room's solution: from the ring cell before one door, through
-        /// every cell, out through the other door.</summary>
         private static void DragSolution()
         {
-            Def.RoomData room = Gm.data;
-            int[] di = { -1, 0, 0, 1 }, dj = { 0, -1, 1, 0 };
-            int h = room.height, w = room.width, ci = -1, cj = -1, pi = -1, pj = -1;
-            for (int i = 0; i < h && ci < 0; i++)
-                for (int j = 0; j < w && ci < 0; j++)
-                    for (int d = 0; d < 4 && ci < 0; d++)
-                        if (((room.data[i, j] >> 4) & (1 << d)) != 0 && (i + di[d] < 0 || j + dj[d] < 0 || i + di[d] >= h || j + dj[d] >= w))
-                        {
-                            pi = i + di[d]; pj = j + dj[d]; ci = i; cj = j;
-                        }
-            List<int> path = new List<int> { pi, pj };
-            while (ci >= 0 && cj >= 0 && ci < h && cj < w)
-            {
-                path.Add(ci); path.Add(cj);
-                for (int d = 0; d < 4; d++)
-                {
-                    if (((room.data[ci, cj] >> 4) & (1 << d)) == 0 || (ci + di[d] == pi && cj + dj[d] == pj)) continue;
-                    pi = ci; pj = cj; ci += di[d]; cj += dj[d];
-                    break;
-                }
-            }
-            path.Add(ci); path.Add(cj);
-            Drag(path.ToArray());
+            Run(SolutionDrag(Gm.data));
             Engine.RunSeconds(3);
         }
 
