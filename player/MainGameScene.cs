@@ -53,6 +53,7 @@ namespace GamePlayer
             Add<RestartGame>(Button("reset", ui, -1.5f, -4.4f, 0f, 0.8f, 0.8f), r => r.reset = false);
             Add<ResetZoom>(Button("zoom", ui, 0.5f, -4.4f, 0f, 0.8f, 0.8f));
             Add<ShopOpen>(Button("shop", ui, 1.5f, -4.4f, 0f, 0.8f, 0.8f));
+            GameObject lockItem = Button("lock", ui, 2.2f, -3.4f, 0f, 0.8f, 0.8f);
 
             // Every popup closes through popup's PlayOut (MaidClose), which also starts the board
             // when a lesson prompt held it back.
@@ -68,7 +69,11 @@ namespace GamePlayer
             Label("text_point", video, "", 0f, 0.4f, -0.1f);
             Add<ShopOpen>(Button("shop", notice, 0.8f, -1f, -0.1f));
             ShareButtonWithLight(notice, "share_game", ShareButton.ShareType.GAME, 0f, -2.2f);
-            GameObject buyLock = Popup(popup, "buy_lock");
+            // The lock item's panel: main_ui/lock shows it through SetActive.CheckActive.
+            GameObject lockHolder = Obj("lock_holder", popup);
+            Add<SetActive>(lockHolder);
+            GameObject buyLock = Popup(lockHolder, "buy_lock");
+            Tween(lockItem, mouse: new[] { Broadcast(popup, "CheckActive", "lock_holder") });
             Add<TryBuy>(Button("buy", buyLock, -0.8f, -1f, -0.1f), t => t.type = TryBuy.ProductType.BUY_LOCK);
             Add<Restore>(Button("restore", buyLock, 0.8f, -1f, -0.1f));
             Add<TryBuy>(Button("buy", Popup(popup, "not_buy_yet"), 0f, -1f, -0.1f), t => t.type = TryBuy.ProductType.BUY_LOCK);

@@ -25,12 +25,11 @@ namespace GameTests
             Engine.RunSeconds(1f);
         }
 
-        /// <summary>The game with one of its buying panels shown as the game shows a popup
-        /// (tween.ActiveBeforePlayIn): no code of the game shows buy_lock or not_buy_yet.</summary>
-        private static void GameWithPanel(string panel)
+        /// <summary>The game with the lock item's panel shown by its button.</summary>
+        private static void GameWithLockPanel()
         {
             Game();
-            Engine.FindPath("Camera/popup/" + panel).GetComponent<tween>().ActiveBeforePlayIn();
+            Run("click Camera/main_ui/lock");
             Engine.RunSeconds(0.5f);
         }
 
@@ -113,14 +112,14 @@ namespace GameTests
         [Fact]
         public void BuyingTheLockUnpaidShowsWaitThenCantBuy()
         {
-            GameWithPanel("buy_lock");
-            Run("click Camera/popup/buy_lock/buy");
+            GameWithLockPanel();
+            Run("click Camera/popup/lock_holder/buy_lock/buy");
             Assert.True(Shown("Camera/wait"));
             Assert.Contains(Traced("iap"), l => l.StartsWith("[iap] purchase blogic.lock failed"));
 
             Engine.Frame();
             Assert.False(Shown("Camera/wait"));
-            Assert.False(Shown("Camera/popup/buy_lock"));
+            Assert.False(Shown("Camera/popup/lock_holder/buy_lock"));
             Assert.True(Shown("Camera/popup/cant_buy"));
             Assert.Empty(Engine.Errors);
         }
@@ -128,18 +127,18 @@ namespace GameTests
         [Fact]
         public void BuyingWithBillingNotReadyShowsCantBuyAndAsksNothing()
         {
-            GameWithPanel("not_buy_yet");
+            GameWithLockPanel();
             GamePlayer.Build.Set(Pritaza.IAP.instance, "ready_", false);
             try
             {
-                Run("click Camera/popup/not_buy_yet/buy");
+                Run("click Camera/popup/lock_holder/buy_lock/buy");
             }
             finally
             {
                 GamePlayer.Build.Set(Pritaza.IAP.instance, "ready_", true);
             }
             Assert.False(Shown("Camera/wait"));
-            Assert.False(Shown("Camera/popup/not_buy_yet"));
+            Assert.False(Shown("Camera/popup/lock_holder/buy_lock"));
             Assert.True(Shown("Camera/popup/cant_buy"));
             Assert.Empty(Traced("iap"));
         }
@@ -147,8 +146,8 @@ namespace GameTests
         [Fact]
         public void RestoreFindsNothingOwnedAndHidesWait()
         {
-            GameWithPanel("buy_lock");
-            Run("click Camera/popup/buy_lock/restore");
+            GameWithLockPanel();
+            Run("click Camera/popup/lock_holder/buy_lock/restore");
             Assert.True(Shown("Camera/wait"));
             Assert.Equal(new[] { "[iap] restore: 0 owned" }, Traced("iap"));
             Engine.Frame();
@@ -162,9 +161,9 @@ namespace GameTests
         [Fact]
         public void APaidLockPurchaseReachesTheHandlerAndHidesWait()
         {
-            GameWithPanel("buy_lock");
+            GameWithLockPanel();
             pritaza.IAP.SetPaidForTest("blogic.lock");
-            Run("click Camera/popup/buy_lock/buy");
+            Run("click Camera/popup/lock_holder/buy_lock/buy");
             Assert.True(Shown("Camera/wait"));
             Engine.Frame();
             Assert.Contains(Traced("iap"), l => l.StartsWith("[iap] purchased blogic.lock"));
