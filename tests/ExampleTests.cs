@@ -53,6 +53,9 @@ namespace GameTests
                 ExampleIap iap = (ExampleIap)RemoteIapBehaviour.instance;
                 Assert.True(iap.IsReady());
                 Assert.Contains("failed " + ExampleProgram.UnpaidProduct + ": payment declined: no payment method on this device", iap.heard);
+                pritaza.IAP.SetPaidForTest(ExampleProgram.PaidProduct);
+                iap.Purchase(ExampleProgram.PaidProduct);
+                Engine.RunSeconds(0.2f);
                 Assert.Contains(iap.heard, h => h.StartsWith("purchased " + ExampleProgram.PaidProduct + " order "));
                 Dictionary<string, string> receipt = Servers.Receipts.Last();
                 Assert.Equal(ExampleProgram.User, receipt["u"]);
@@ -63,6 +66,7 @@ namespace GameTests
             }
             finally
             {
+                pritaza.IAP.ResetForTest();
                 // The billing stand-in answers one listener: hand it back to the game's store.
                 if (Pritaza.IAP.instance != null) IAP_Binder.Bind(Pritaza.IAP.instance.playKey, Pritaza.IAP.OBJECT_NAME, new string[0]);
                 Engine.Frame();

@@ -169,23 +169,7 @@ namespace GameTests
         }
 
         [Fact]
-        public void HintCostsGoldAndShowsADoorLinkUntilItIsDrawn()
-        {
-            PlayFromTheTitle();
-            Run("click \"rule(Clone)/ok\"");
-            Engine.RunSeconds(2);
-            Run("click Camera/main_ui/head/maid");
-
-            Assert.Equal(2 * Const.HINT, Gold);
-            Assert.Equal("2", Find("Camera/main_ui/head/maid/hint/text").GetComponent<TextMesh>().text);
-            bool top = Hint(-1, 0).r == 8 && Hint(0, 0).r == 1, bottom = Hint(2, 0).r == 1 && Hint(1, 0).r == 8;
-            Assert.True(top ^ bottom);
-            if (top) Drag(-1, 0, 0, 0); else Drag(2, 0, 1, 0);
-            Assert.Equal(0, Hint(-1, 0).r | Hint(0, 0).r | Hint(1, 0).r | Hint(2, 0).r);
-        }
-
-        [Fact]
-        public void MaidCallPicksAWrongLinkFirstThenAMissingDoorLinkElseSaysNoWay()
+        public void MaidCallCostsGoldPicksAWrongLinkFirstThenADoorLinkUntilDrawnElseSaysNoWay()
         {
             Enter(1, 7);
             Utils.setGameData(-1, 100);
@@ -193,11 +177,15 @@ namespace GameTests
             Run("click Camera/main_ui/head/maid");
             Assert.Equal(new[] { 4, 2 }, new[] { Hint(0, 0).w, Hint(0, 1).w });
             Assert.Equal(95, Gold);
+            Assert.Equal("19", Find("Camera/main_ui/head/maid/hint/text").GetComponent<TextMesh>().text);
             Drag(0, 0, 0, 1);
             Assert.Equal(0, Hint(0, 0).w | Hint(0, 1).w);
 
             Run("click Camera/main_ui/head/maid");
-            Assert.True((Hint(-1, 0).r == 8) ^ (Hint(-1, 2).r == 8));
+            bool left = Hint(-1, 0).r == 8 && Hint(0, 0).r == 1, right = Hint(-1, 2).r == 8 && Hint(0, 2).r == 1;
+            Assert.True(left ^ right);
+            if (left) Drag(-1, 0, 0, 0); else Drag(-1, 2, 0, 2);
+            Assert.Equal(0, Hint(-1, 0).r | Hint(0, 0).r | Hint(-1, 2).r | Hint(0, 2).r);
 
             for (int i = 0; i < 3; i++)
                 for (int j = 0; j < 3; j++) Hint(i, j).r = Gm.data.data[i, j] >> 4;

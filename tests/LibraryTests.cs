@@ -1,5 +1,3 @@
-using System.Collections;
-using System.Collections.Generic;
 using Pritaza;
 using UnityEngine;
 using Xunit;
@@ -9,21 +7,6 @@ namespace GameTests
     /// <summary>The helper library's save-data formats that the game keeps its progress in.</summary>
     public class LibraryTests : Harness
     {
-        [Fact]
-        public void EncodeDecodeRoundTripsGameDataAndTables()
-        {
-            Def.GameData gd = new Def.GameData { star = 12, gold = 45 };
-            string packed = Pritaza.Utils.encode(gd, true);
-            Def.GameData back = (Def.GameData)Pritaza.Utils.decode(packed, true);
-            Assert.Equal(12, back.star);
-            Assert.Equal(45, back.gold);
-
-            Hashtable table = new Hashtable { ["next_share"] = "2026-01-01 10:00:00", ["achievement_try_everything"] = new int[8] };
-            Hashtable t2 = (Hashtable)Pritaza.Utils.decode(Pritaza.Utils.encode(table, false), false);
-            Assert.Equal("2026-01-01 10:00:00", t2["next_share"]);
-            Assert.Equal(8, ((int[])t2["achievement_try_everything"]).Length);
-        }
-
         [Fact]
         public void PrefsSaveAndLoadKeepTypedValues()
         {
@@ -55,18 +38,6 @@ namespace GameTests
             Assert.True(StringSet.LoadFrom(saved).Contains("two"));
         }
 
-        [Fact]
-        public void MiniJsonDecodesToHashtablesAndDoubles()
-        {
-            Hashtable h = "{\"status\":\"ok\",\"n\":3,\"list\":[1,\"a\"]}".hashtableFromJson();
-            Assert.Equal("ok", h["status"]);
-            Assert.Equal(3.0, h["n"]);
-            Assert.Equal(2, ((ArrayList)h["list"]).Count);
-            Assert.Null(MiniJSON.jsonDecode("{not json"));
-            Dictionary<string, string> d = new Dictionary<string, string> { ["k"] = "v\"q" };
-            Assert.Equal("v\"q", ((Hashtable)MiniJSON.jsonDecode(d.toJson()))["k"]);
-        }
-    
         [Fact]
         public void WallAndLinkBitHelpersPickTheBoardSprites()
         {

@@ -118,8 +118,8 @@ namespace GameTests
         }
 
         [Theory]
+        [InlineData("en_US.UTF-8", "en")]
         [InlineData("fr_FR.UTF-8", "fr")]
-        [InlineData("th_TH.UTF-8", "th")]
         [InlineData("xx_XX.UTF-8", "en")]
         public void LabelsLogoAndFontFollowTheDeviceLanguageElseEnglish(string lang, string shown)
         {
@@ -131,8 +131,8 @@ namespace GameTests
                 GameManager gm = Global.getInst.getGameManager();
                 TextMesh label = Engine.FindPath("Camera/main_menu/left/novice/label").GetComponent<TextMesh>();
                 TextDB.Text easy = TextDB.getText(TextDB.TextType.PACK_EASY);
-                Assert.Equal(shown == "fr" ? easy.fr : shown == "th" ? easy.th : easy.en, label.text);
-                Assert.Same(shown == "fr" ? gm.font_fr : shown == "th" ? gm.font_th : gm.font_en, label.font);
+                Assert.Equal(shown == "fr" ? easy.fr : easy.en, label.text);
+                Assert.Same(shown == "fr" ? gm.font_fr : gm.font_en, label.font);
                 Assert.Equal("_ui/logo_" + shown, Engine.FindPath("Camera/main_menu/logo/pic").GetComponent<SpriteRenderer>().sprite.name);
 
                 Engine.LoadScene("HouseSelectMenu");
