@@ -31,17 +31,19 @@ namespace GamePlayer
             GameObject line = Obj("line", (Transform)null, 0f, 0f, -1.5f);
             Add<LineRenderer>(line);
 
+            // The buttons sit in the strip above y 4.4, where no room's board reaches at its
+            // MinScaleRoom scale (the highest: 8 rows at scale 1, moved down 0.6 by PinchZoom).
             GameObject ui = Obj("main_ui", camera, 0f, 0f, 4f);
-            GameObject head = Obj("head", ui, 0f, 4.3f);
-            GameObject maid = Button("maid", head, 1.8f, 0f, 0f, 1f, 1f);
+            GameObject head = Obj("head", ui, 0f, 4.7f);
+            GameObject maid = Button("maid", head, 2.4f, 0f, 0f, 0.6f, 0.5f);
             Add<MaidCall>(maid);
             GameObject hint = Obj("hint", maid, 0.4f, 0.3f, -0.1f);
             Add<HintCount>(hint);
             Label("text", hint);
             Add<SpriteRenderer>(Obj("bg", hint), r => r.sprite = Sprite.Blank("_ui/hint_bg"));
-            GameObject coin = Obj("coin", ui, 0f, 4.3f);
+            GameObject coin = Obj("coin", ui, 0f, 4.7f);
             Add<CoinCount>(Label("coin_count", coin).gameObject);
-            GameObject back = Button("back", ui, -2.2f, 4.3f, 0f, 0.8f, 0.8f);
+            GameObject back = Button("back", ui, -2.4f, 4.7f, 0f, 0.6f, 0.5f);
             Add<Fade>(back);
             Tween(back, mouse: new[] { Broadcast(back, "PlayFadeIn") });
             TextMesh backLabel = Label("label", back, "", 0f, -0.5f, -0.1f);
@@ -50,10 +52,10 @@ namespace GamePlayer
                 s.type1 = TextDB.TextType.MENU_HEAD_PACK;
                 s.type2 = TextDB.TextType.MENU_HEAD_LEVEL;
             });
-            Add<RestartGame>(Button("reset", ui, -1.5f, -4.4f, 0f, 0.8f, 0.8f), r => r.reset = false);
-            Add<ResetZoom>(Button("zoom", ui, 0.5f, -4.4f, 0f, 0.8f, 0.8f));
-            Add<ShopOpen>(Button("shop", ui, 1.5f, -4.4f, 0f, 0.8f, 0.8f));
-            GameObject lockItem = Button("lock", ui, 2.2f, -3.4f, 0f, 0.8f, 0.8f);
+            Add<RestartGame>(Button("reset", ui, -1.6f, 4.7f, 0f, 0.6f, 0.5f), r => r.reset = false);
+            Add<ResetZoom>(Button("zoom", ui, -0.8f, 4.7f, 0f, 0.6f, 0.5f));
+            Add<ShopOpen>(Button("shop", ui, 0.8f, 4.7f, 0f, 0.6f, 0.5f));
+            GameObject lockItem = Button("lock", ui, 1.6f, 4.7f, 0f, 0.6f, 0.5f);
 
             // Every popup closes through popup's PlayOut (MaidClose), which also starts the board
             // when a lesson prompt held it back.

@@ -68,6 +68,10 @@ public class GameManager
     private PostManager _Post = new PostManager();
 
     public bool end_game;
+    /// <summary>
+    /// The house of the room in play, kept after SaveGame has moved on to the next house.
+    /// </summary>
+    public int play_house;
     public Def.LevelRank rank;
 
     public Font font_en;
@@ -197,6 +201,7 @@ public class GameManager
 	public void StartGame()
 	{
 		end_game = false;
+		play_house = house;
 
 		draw_line = GameObject.Find("line");
 		endgame = GameObject.Find("endgame");
@@ -1038,12 +1043,16 @@ public class GameManager
                 }
 
 				// setHouse to the next house first jumps to that house's last room, and setRoom(1)
-				// then overrides it. With no next house (0 or less), the game stays on the final
-				// room.
+				// then overrides it; its room 1 opens as a next room does. With no next house (0 or
+				// less), the game stays on the final room.
 				if (house_data[house-1].getNextHouse() > 0)
 				{
 					setHouse(house_data[house-1].getNextHouse());
 					setRoom(1);
+					if (getHouseSave(house).getRoomSave(0) == 0)
+					{
+						getHouseSave(house).setRoomSave(0, 1);
+					}
 				}
             }
 		}

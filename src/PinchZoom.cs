@@ -33,8 +33,8 @@ public class PinchZoom : MonoBehaviour {
 
 	void Update () {
  
-		// Zoom only works while the tutorial is in its TUTO stage.
-		if (Camera.main.transform.GetComponent<Tutorial>().stage != Tutorial.TutorialStage.TUTO)  {
+		// Zoom only works while the tutorial is in its NONE stage, as in ordinary play.
+		if (Camera.main.transform.GetComponent<Tutorial>().stage != Tutorial.TutorialStage.NONE)  {
 			return;
 		}
 		

@@ -71,7 +71,7 @@ public class ShareButton : MonoBehaviour
 				"episode"
 			}, new string[]
 			{
-				string.Format(Const.FACEBOOK_SHARE_STORY, Global.getLanguage(), Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().getHouse() - 1].getShortName() + ".html")
+				string.Format(Const.FACEBOOK_SHARE_STORY, Global.getLanguage(), Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().play_house - 1].getShortName() + ".html")
 			}, true, true);
 			return;
 		}

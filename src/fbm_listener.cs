@@ -185,7 +185,7 @@ public class fbm_listener : MonoBehaviour
 
         if (Global.getInst.getSceneManager().getCurrentSceneType() == SceneManager.SceneType.MAIN_GAME)
         {
-            TrackerController.GetTracker().SendEvent("post_house", Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().getHouse() - 1].getShortName(), string.Empty, 0L);
+            TrackerController.GetTracker().SendEvent("post_house", Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().play_house - 1].getShortName(), string.Empty, 0L);
             // Unlike a room share, a house share also closes the maid UI.
             MaidClose.CloseMaidUI(true);
             if (PlayerPrefs.HasKey("ShareGiveReward"))

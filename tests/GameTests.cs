@@ -131,6 +131,36 @@ namespace GameTests
         }
 
         [Fact]
+        public void EveryCellOfAWideRoomTakesTheDragClearOfTheButtons()
+        {
+            foreach (int[] at in new[] { new[] { 1, 27 }, new[] { 1, 28 }, new[] { 3, 300 } })
+            {
+                Enter(at[0], at[1]);
+                DragSolution();
+                Assert.True(Gm.stage.stage_clear, at[0] + "/" + at[1]);
+            }
+        }
+
+        [Fact]
+        public void HouseEightsRoomsTakeOnlyTheirSolutionsPath()
+        {
+            // Room 5's other path turned from (0, 2) to (0, 1) and room 6's from (2, 5) to (3, 5): walls now.
+            Enter(8, 5);
+            Drag(-1, 4, 0, 4, 0, 5, 1, 5, 1, 4, 1, 3, 0, 3, 0, 2, 0, 1);
+            Assert.Equal(new[] { 4, 0 }, new[] { Mark(0, 2), Mark(0, 1) });
+            Run("click Camera/main_ui/reset");
+            DragSolution();
+            Assert.True(Gm.stage.stage_clear);
+
+            Enter(8, 6);
+            Drag(-1, 5, 0, 5, 0, 4, 1, 4, 1, 5, 2, 5, 3, 5);
+            Assert.Equal(new[] { 1, 0 }, new[] { Mark(2, 5), Mark(3, 5) });
+            Run("click Camera/main_ui/reset");
+            DragSolution();
+            Assert.True(Gm.stage.stage_clear);
+        }
+
+        [Fact]
         public void SolvingARoomSavesItAndShowsTheEndPanel()
         {
             PlayFromTheTitle();
@@ -230,14 +260,20 @@ namespace GameTests
         }
 
         [Fact]
-        public void PinchZoomsOnlyWhereTheTutorialStaysAtTuto()
+        public void PinchZoomsOrdinaryRoomsButNotDuringALessonPrompt()
         {
             Enter(3, 217);
-            Transform stage = Find("stage").transform;
-            float min = Utils.MinScaleRoom(5, 9);
             Run("click \"zoom(Clone)/ok\"");
             Engine.RunSeconds(1);
             Assert.Equal(Tutorial.TutorialStage.TUTO, Camera.main.GetComponent<Tutorial>().stage);
+            Run("pinch 200");
+            Assert.Equal(Utils.MinScaleRoom(5, 9), Find("stage").transform.localScale.x);
+
+            Enter(3, 300);
+            Transform stage = Find("stage").transform;
+            float min = Utils.MinScaleRoom(Gm.data.width, Gm.data.height);
+            Assert.True(min < 1f);
+            Assert.Equal(Tutorial.TutorialStage.NONE, Camera.main.GetComponent<Tutorial>().stage);
             Run("pinch 200");
             Assert.Equal(1f, stage.localScale.x);
             Run("click Camera/main_ui/zoom");
@@ -250,11 +286,6 @@ namespace GameTests
             Run("pinch 200");
             Run("doubletap");
             Assert.Equal(min, stage.localScale.x);
-
-            Enter(3, 49);
-            Assert.Equal(Tutorial.TutorialStage.NONE, Camera.main.GetComponent<Tutorial>().stage);
-            Run("pinch 200");
-            Assert.Equal(Utils.MinScaleRoom(Gm.data.width, Gm.data.height), Find("stage").transform.localScale.x);
         }
 
         [Fact]
@@ -291,18 +322,24 @@ namespace GameTests
         }
 
         [Fact]
-        public void TheLastRoomOfAHouseOpensTheNextAndClosingItsShareShowsTheEndPanelAfterTheAd()
+        public void TheLastRoomOfAHouseOpensTheNextAndItsShareNamesItThenShowsTheEndPanelAfterTheAd()
         {
             Enter(1, 30);
             DragSolution();
             Assert.True(Gm.share.activeSelf);
             Assert.False(Find("Camera/endgame").activeSelf);
             Assert.Equal(new[] { 2, 1 }, new[] { Gm.getHouse(), Gm.getRoom() });
+            Assert.Equal(1, PlayerPrefs.GetInt(Gm.house_data[1].getName() + "_1"));
 
-            Run("click Camera/popup/share/close");
+            // The house share names the house just cleared.
+            Run("click Camera/popup/share/share_house");
+            Engine.RunSeconds(1);
+            Assert.EndsWith("/easy-1.html", Facebook.Unity.FB.Posts.Last(p => p.Key == "me/line-maze:complete").Value["episode"]);
+            Assert.Contains("[ga] event post_house/easy-1", Traced("ga"));
             Assert.False(Gm.share.activeSelf);
             Assert.Contains(Traced("ads"), s => s.Contains("interstitial shown"));
             Assert.True(Find("Camera/endgame").activeSelf);
+            Facebook.Unity.FB.ResetForTest();
         }
 
         [Fact]
