@@ -140,6 +140,7 @@ namespace GamePlayer
                 n.appToken = GameData.PushNotificationClientToken;
             });
             Add<VideoAdsController>(Obj("VideoAdsController"));
+            Add<BannerController>(Obj("BannerController"));
         }
 
         private static void RankButton(GameObject side, string name, float y, TextDB.TextType label)

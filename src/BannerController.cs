@@ -43,6 +43,7 @@ public class BannerController : MonoBehaviour
 						BannerController bc = BannerController.GetInstance();
 						if (bc != null)
 						{
+							Pritaza.Ads.showBanner(false);
 						}
 					}
 				}
@@ -69,10 +70,12 @@ public class BannerController : MonoBehaviour
 		if (!_Inited)
 		{
 			_Inited = true;
+			Pritaza.Ads.setBannerId(GameData.BannerAdIDAndroid);
 		}
 		
 		if (_Inited)
 		{
+			Pritaza.Ads.showBanner(_Show);
 		}
 	}
 
@@ -105,6 +108,7 @@ public class BannerController : MonoBehaviour
 				{
 					if (Enable)
 					{
+						Pritaza.Ads.showBanner(false);
 					}
 				}
 			}

@@ -181,6 +181,7 @@ public class GameManager
 		// Defaults to house 1 when nothing has been saved yet. The room is not restored here;
 		// setHouse or setLastRoom sets it.
 		house = PlayerPrefs.GetInt("curHouse", 1);
+		high_star = Utils.getGameData().star;
 
 		facebook = GameObject.Find("facebook");
 

@@ -20,6 +20,9 @@ public class Main : MonoBehaviour
                 nct.LocalNotifyScheduleAddOrReplace("day04", Const.NOTIFICATION_DAY_4_COOLDOWN, _.T(TextDB.TextType.NOTIFICATION_DAY_4));
                 nct.LocalNotifyScheduleAddOrReplace("day05", Const.NOTIFICATION_DAY_5_COOLDOWN, _.T(TextDB.TextType.NOTIFICATION_DAY_5));
 
+                // Signs in for the achievements and the leaderboard that SaveGame reports.
+                Pritaza.GameSocial.Authenticate(null);
+
             }
         }
 

@@ -35,6 +35,7 @@ public class fbm_listener : MonoBehaviour
 	void OnFBLogined()
 	{
         Def.GameData data = Utils.getGameData();
+        Global.getInst.getGameManager().high_star = data.star;
         if (Camera.main.transform.Find("wait") != null) Camera.main.transform.Find("wait").gameObject.SetActive(false);
         fbm.fbm.instance.GetUserData();
 

@@ -108,6 +108,17 @@ namespace GameTests
         }
 
         [Fact]
+        public void StarsEarnedAsAGuestArePostedAtLogIn()
+        {
+            Clear(1, 1);
+            Clear(1, 2);
+            Assert.DoesNotContain(Engine.Log, l => l.StartsWith("[fb] score posted"));
+            LogInOnTitle();
+            Assert.Contains("[fb] score posted: 2", Engine.Log);
+            Assert.Equal("2", Text("Camera/score/bottom/4/score"));
+        }
+
+        [Fact]
         public void ClearingARoomSignedInShowsTheBoardAroundThePlayer()
         {
             LogInOnTitle();
@@ -237,9 +248,13 @@ namespace GameTests
         }
 
         [Fact]
-        public void ClearReportsAchievementsAndBestStarsOnceSignedIn()
+        public void StartUpSignsInSoAClearReportsAchievementsAndBestStars()
         {
-            Pritaza.GameSocial.Authenticate(null);
+            // The game starts again: Main signs in once per run.
+            GameManager.gameActive = false;
+            Engine.LoadScene("StartGame");
+            Engine.Frame();
+            Assert.True(Pritaza.GameSocial.IsAuthenticated());
             Social.Reports.Clear();
             Clear(1, 1);
             Assert.Equal(new[] { "achievement ACHIEVEMENT_MAZE_RUNNER_ID", "achievement ACHIEVEMENT_STARRY_NIGHT_ID", "achievement ACHIEVEMENT_TRY_EVERYTHING_ID", "score LEADERBOARD_BEST_STAR_ID 1" },

@@ -20,5 +20,18 @@ namespace GameTests
             Assert.Equal(Const.FIRST_PLAY_GOT_HINT * Const.HINT, Utils.getGameData().gold);
             Assert.Empty(Engine.Errors);
         }
+
+        [Fact]
+        public void TheTitlesBannerIsSetUpShownAndHiddenWhileDisabled()
+        {
+            Engine.LoadScene("StartGame");
+            Engine.Frame();
+            Assert.Equal(GameData.BannerAdIDAndroid, pritaza.Ads.BannerId);
+            Assert.True(pritaza.Ads.BannerShown);
+            BannerController.Enable = false;
+            Assert.False(pritaza.Ads.BannerShown);
+            BannerController.Enable = true;
+            Assert.True(pritaza.Ads.BannerShown);
+        }
     }
 }

@@ -13,7 +13,11 @@ namespace pritaza
 
         public static void setTextDevice(string id) { TestDevice = id; }
 
-        public static void setBannerId(string id) { BannerId = id; }
+        public static void setBannerId(string id)
+        {
+            BannerId = id;
+            Engine.Print("ads", "banner set up: " + id);
+        }
 
         public static void setBannerSize(int size) { BannerSize = size; }
 
