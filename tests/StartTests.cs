@@ -24,6 +24,8 @@ namespace GameTests
         [Fact]
         public void TheTitlesBannerIsSetUpShownAndHiddenWhileDisabled()
         {
+            // A new run: the banner is set up once per run.
+            typeof(BannerController).GetField("_Inited", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, false);
             Engine.LoadScene("StartGame");
             Engine.Frame();
             Assert.Equal(GameData.BannerAdIDAndroid, pritaza.Ads.BannerId);
