@@ -72,6 +72,10 @@ public class GameManager
     /// The house of the room in play, kept after SaveGame has moved on to the next house.
     /// </summary>
     public int play_house;
+    /// <summary>
+    /// The room in play, kept after SaveGame has moved on.
+    /// </summary>
+    public int play_room;
     public Def.LevelRank rank;
 
     public Font font_en;
@@ -203,6 +207,7 @@ public class GameManager
 	{
 		end_game = false;
 		play_house = house;
+		play_room = room;
 
 		draw_line = GameObject.Find("line");
 		endgame = GameObject.Find("endgame");

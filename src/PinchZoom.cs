@@ -33,8 +33,8 @@ public class PinchZoom : MonoBehaviour {
 
 	void Update () {
  
-		// Zoom only works while the tutorial is in its NONE stage, as in ordinary play.
-		if (Camera.main.transform.GetComponent<Tutorial>().stage != Tutorial.TutorialStage.NONE)  {
+		// No zoom during house 1's in-game lessons (the PLAY stage).
+		if (Camera.main.transform.GetComponent<Tutorial>().stage == Tutorial.TutorialStage.PLAY)  {
 			return;
 		}
 		

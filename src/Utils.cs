@@ -233,12 +233,12 @@ public class Utils {
     }
 
     /// <summary>
-    /// The short name is the pack, a dash and the stage, e.g. "hard-2". With room 5 that gives
+    /// The short name is the pack, a dash and the stage, e.g. "hard-2". With room 4 in play that gives
     /// "&lt;hard pack text&gt; 02-004". Unknown pack types fall back to the easy pack text.
     /// </summary>
     public static string GetPreviousRoomNumber()
     {
-        string str_house_short_name = Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().getHouse() - 1].getShortName();
+        string str_house_short_name = Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().play_house - 1].getShortName();
         string type = str_house_short_name.Substring(0, str_house_short_name.LastIndexOf('-'));
         switch (type)
         {
@@ -259,6 +259,6 @@ public class Utils {
                 break;
         }
         int stage = int.Parse(str_house_short_name.Substring(str_house_short_name.LastIndexOf('-') + 1));
-        return string.Format(@"{0} {1:00}-{2:000}", type, stage, Global.getInst.getGameManager().getRoom() - 1);
+        return string.Format(@"{0} {1:00}-{2:000}", type, stage, Global.getInst.getGameManager().play_room);
     }
 }

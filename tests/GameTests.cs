@@ -260,13 +260,15 @@ namespace GameTests
         }
 
         [Fact]
-        public void PinchZoomsOrdinaryRoomsButNotDuringALessonPrompt()
+        public void PinchZoomsOrdinaryRoomsAndTheZoomLessonOnceItsPromptIsClosed()
         {
             Enter(3, 217);
             Run("click \"zoom(Clone)/ok\"");
             Engine.RunSeconds(1);
             Assert.Equal(Tutorial.TutorialStage.TUTO, Camera.main.GetComponent<Tutorial>().stage);
             Run("pinch 200");
+            Assert.Equal(1f, Find("stage").transform.localScale.x);
+            Run("click Camera/main_ui/zoom");
             Assert.Equal(Utils.MinScaleRoom(5, 9), Find("stage").transform.localScale.x);
 
             Enter(3, 300);
@@ -322,7 +324,7 @@ namespace GameTests
         }
 
         [Fact]
-        public void TheLastRoomOfAHouseOpensTheNextAndItsShareNamesItThenShowsTheEndPanelAfterTheAd()
+        public void TheLastRoomOfAHouseOpensTheNextAndItsSharesNameItThenShowsTheEndPanelAfterTheAd()
         {
             Enter(1, 30);
             DragSolution();
@@ -339,6 +341,10 @@ namespace GameTests
             Assert.False(Gm.share.activeSelf);
             Assert.Contains(Traced("ads"), s => s.Contains("interstitial shown"));
             Assert.True(Find("Camera/endgame").activeSelf);
+            // So does the room share.
+            Run("click Camera/endgame/share_room");
+            Engine.RunSeconds(1);
+            Assert.Contains("Easy 01-030", Facebook.Unity.FB.Posts.Last(p => p.Key == "me/feed").Value["description"]);
             Facebook.Unity.FB.ResetForTest();
         }
 

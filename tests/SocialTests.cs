@@ -194,6 +194,11 @@ namespace GameTests
             Run("click Camera/endgame/share_room", "wait 1");
             Assert.Equal(2, FB.Posts.Count(p => p.Key == "me/feed"));
             Assert.Equal(gold + Const.HINT * Const.SHARE_GOT_HINT, Gold());
+
+            // After the final room the game stays on it; the share still names it.
+            Clear(8, 6);
+            Run("click Camera/popup/share/close", "wait 3", "click Camera/endgame/share_room", "wait 1");
+            Assert.Contains("Expert 01-006", FB.Posts.Last(p => p.Key == "me/feed").Value["description"]);
         }
 
         [Fact]
