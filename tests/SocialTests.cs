@@ -220,7 +220,7 @@ namespace GameTests
         [Fact]
         public void HouseStoryAfterADeclinedLogInOffersTheShareAgain()
         {
-            Clear(4, 5);
+            Clear(2, 99);
             Assert.True(At("Camera/popup/share").activeSelf);
             FB.DeclineLogIn = true;
             int gold = Gold();
