@@ -132,13 +132,7 @@ namespace GamePlayer
             Add<fbm.fbm>(facebook);
             Add<fbm_listener>(facebook);
             Add<Pritaza.GameSocial>(Obj("GameSocial"));
-            Add<NotificationController>(Obj("NotificationController"), n =>
-            {
-                n.localNotificationEnabled = true;
-                n.gcmNumber = GameData.PushNotificationGCNNumber;
-                n.appId = GameData.PushNotificationAppID;
-                n.appToken = GameData.PushNotificationClientToken;
-            });
+            Add<NotificationController>(Obj("NotificationController"), n => n.localNotificationEnabled = true);
             Add<VideoAdsController>(Obj("VideoAdsController"));
             Add<BannerController>(Obj("BannerController"));
         }

@@ -27,9 +27,11 @@ public class NextGame : MonoBehaviour
         int house = Global.getInst.getGameManager().getHouse();
         int room = Global.getInst.getGameManager().getRoom();
 
-        // While room is within the house's room count, the next room's saved state 1 is set to 2
-        // and the game scene reloads; otherwise the house select menu opens.
-        if (room <= Global.getInst.getGameManager().house_data[house-1].getRoomCount())
+        // While the clear moved on to a room within the house's room count, the next room's saved
+        // state 1 is set to 2 and the game scene reloads; otherwise (the final house's last room
+        // stays the room in play) the house select menu opens.
+        if (room <= Global.getInst.getGameManager().house_data[house-1].getRoomCount() &&
+            (house != Global.getInst.getGameManager().play_house || room != Global.getInst.getGameManager().play_room))
         {
             if (PlayerPrefs.GetInt(Global.getInst.getGameManager().house_data[house-1].getName() + "_" + room, 0) == 1)
 			{

@@ -61,7 +61,8 @@ public class NoticeBundleLoader : MonoBehaviour {
 			}
 		}
 
-      manifest.assetBundle.Unload(true);
+      // Unload(false) keeps the manifest that LoadBundle reads.
+      manifest.assetBundle.Unload(false);
 	}
 		
 	public void LoadBundle(string bundle_name, string asset_name, Action<UnityEngine.Object> callback)

@@ -34,9 +34,8 @@ public class ShowFriendsButton : UnityEngine.MonoBehaviour
 			// Lerp by 0.2 each frame covers a fifth of the remaining angle, so the 0.01 threshold
 			// is reached after a number of frames that is independent of frame time.
 			currentRadiun = UnityEngine.Mathf.Lerp(currentRadiun,radiun,0.2f);
-			// Only the signed difference is tested, so a starting angle above radiun counts as
-			// arrived at once.
-			if(radiun - currentRadiun <=0.01f)
+			// Arrived once the angle is within 0.01 of radiun, from either side.
+			if(UnityEngine.Mathf.Abs(radiun - currentRadiun) <=0.01f)
 				{
 				rs.showFriends_Ready=true;
 				if(remove)

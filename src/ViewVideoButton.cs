@@ -13,7 +13,7 @@ public class ViewVideoButton : MonoBehaviour {
     /// </summary>
     void OnMouseUpAsButton() {
         VideoAdsController controller = VideoAdsController.GetInstance();
-        if (controller.IsReady() && controller.GetVideoDisplayCount() > 0)
+        if (controller != null && controller.IsReady() && controller.GetVideoDisplayCount() > 0)
             VideoAdsController.GetInstance().ShowVideoAds();
 
         TrackerController.GetTracker().SendEvent("VideoAds", "OnVideoClicked", string.Empty, 0L);

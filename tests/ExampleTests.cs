@@ -18,7 +18,9 @@ namespace GameTests
             List<string> said = ExampleProgram.RunNotifications();
             Assert.Contains("scheduled daily_gift: True, reminder: False", said);
             Assert.False(pritaza.Notification.Scheduled.ContainsKey("daily_gift"));
-            Assert.Contains("push server: u=alice appid=" + Pritaza.Notification.instance.appId, said);
+            // The game's subclass answers its push settings; its inspector fields stay at their defaults.
+            Assert.Contains("push server: u=alice appid=" + GameData.PushNotificationAppID, said);
+            Assert.Contains("[notify] setup for NotificationController, remote sender " + GameData.PushNotificationGCNNumber, Traced("notify"));
             Assert.Contains("after logout, push server: none", said);
 
             Dictionary<string, string> registration = Servers.PushRegistrations[pritaza.Notification.DeviceToken];
@@ -42,6 +44,11 @@ namespace GameTests
                 "refused NOT-A-CODE (error 1): Unknown code."
             }, redeem.results);
             Assert.Contains("example-game/" + ExampleProgram.User + "/WELCOME100", Servers.Redeemed);
+
+            // With no network the caller still hears of it.
+            redeem.StartCoroutine(redeem.WaitForSubmitSubmitRedeemCode("WELCOME100", new WWW("https://offline.example/redeem.php")));
+            Engine.RunSeconds(0.1f);
+            Assert.StartsWith("refused WELCOME100 (error ): ", redeem.results.Last());
         }
 
         [Fact]
@@ -88,6 +95,17 @@ namespace GameTests
             Assert.Contains("U5 unknown bundle: no answer", said);
             Assert.Contains("notice notice_1/popup: popup (Texture2D)", said);
             Assert.Contains("notice unknown bundle: no answer", said);
+
+            // A bundle that fails to download leaves the loader not ready, with no final progress.
+            WWW.RegisterHost("broken.example", r => r.uri.AbsolutePath.EndsWith("/list.json") ? WWWResponse.Text("[{\"name\":\"gone\",\"need\":1}]")
+                : r.uri.AbsolutePath.EndsWith("/Android/Android") ? new WWWResponse { assetBundle = new AssetBundle("Android", new Dictionary<string, Object> { ["AssetBundleManifest"] = new AssetBundleManifest(new Dictionary<string, string> { ["gone"] = "1" }) }) }
+                : WWWResponse.Fail("404 Not Found"));
+            U5RemoteBundleLoader broken = new U5RemoteBundleLoader("https://broken.example/u5");
+            List<float> progress = new List<float>();
+            new GameObject("BrokenBundles").AddComponent<ExampleRunner>().StartCoroutine(broken.Setup((p, loaded, total, name) => progress.Add(p)));
+            Engine.RunSeconds(0.5f);
+            Assert.False(broken.IsReady());
+            Assert.DoesNotContain(1f, progress);
         }
 
         [Fact]
@@ -105,6 +123,8 @@ namespace GameTests
             Assert.Equal(1.75f, animator.GetFloat("speed"));
             Assert.Equal(2, animator.GetInteger("level"));
             Assert.Contains("mailto:support@example.com?subject=Level%2012&body=I%20am%20stuck", Application.OpenedUrls);
+            OpenUrl.SendEmail("support@example.com", "Q&A #2", "1+1=2? yes");
+            Assert.Contains("mailto:support@example.com?subject=Q%26A%20%232&body=1%2B1%3D2%3F%20yes", Application.OpenedUrls);
             Assert.Contains("https://example.com/more-games", Application.OpenedUrls);
             Assert.Contains("https://example.com/news", pritaza.WebViewActivity.Opened);
         }

@@ -346,6 +346,15 @@ namespace GameTests
             Engine.RunSeconds(1);
             Assert.Contains("Easy 01-030", Facebook.Unity.FB.Posts.Last(p => p.Key == "me/feed").Value["description"]);
             Facebook.Unity.FB.ResetForTest();
+
+            // The final house's last room has no next room: next opens the house menu.
+            Enter(8, Gm.house_data[7].getRoomCount());
+            DragSolution();
+            Run("click Camera/popup/share/close");
+            Engine.RunSeconds(1);
+            Run("click Camera/endgame/next");
+            Engine.RunSeconds(2);
+            Assert.Equal("HouseSelectMenu", Engine.ActiveScene);
         }
 
         [Fact]

@@ -61,7 +61,7 @@ namespace Pritaza {
             Unregister();
             // The object's name is passed so native code can reach the Event* methods below.
             Notification_Binder.Setup(this.name, this.localNotificationEnabled, this.remoteNotificationEnabled,
-                                      this.gcmNumber);
+                                      GetGCMNumber());
         }
 
         public static void Schedule(string key, int seconds_from_now, Notification.Payload payload) {
@@ -197,8 +197,8 @@ namespace Pritaza {
 
         private WWWForm SetupForm(string username, string deviceToken) {
             WWWForm form = new WWWForm();
-            form.AddField("appid", appId);
-            form.AddField("token", appToken);
+            form.AddField("appid", GetAppID());
+            form.AddField("token", GetAppToken());
             // The "u" field is left out for an empty username.
             if (username.Length > 0) {
                 form.AddField("u", username);

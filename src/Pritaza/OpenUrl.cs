@@ -6,7 +6,7 @@ namespace Pritaza {
 		public OpenUrl(){}
 
 		public static void SendEmail( string to_email,string subject,string content ) {
-			string email = "mailto:" + to_email + "?subject=" + Uri.EscapeUriString(subject) + "&body=" + Uri.EscapeUriString(content);
+			string email = "mailto:" + to_email + "?subject=" + Uri.EscapeDataString(subject) + "&body=" + Uri.EscapeDataString(content);
 			Application.OpenURL( email );
 		}
 

@@ -123,6 +123,8 @@ public abstract class Redeem : MonoBehaviour {
 
 
 			}
+		} else {
+			OnRedeemFailed ( code, string.Empty, www.error);
 		}
 	}
 

@@ -103,10 +103,12 @@ namespace Pritaza {
                         yield return null;
                     }
                     if (!string.IsNullOrEmpty(www.error)) {
+                        foreach (AssetBundle loaded in cache.Values) loaded.Unload(true);
                         yield break;
                     }
                     AssetBundle bundle = www.assetBundle;
                     if (bundle == null) {
+                        foreach (AssetBundle loaded in cache.Values) loaded.Unload(true);
                         yield break;
                     }
                     cache[k] = bundle;
@@ -116,7 +118,7 @@ namespace Pritaza {
                 }
             }
             // The cache is published only after every bundle has loaded. A partial failure
-            // therefore leaves no usable cache.
+            // unloads the bundles loaded so far and leaves no usable cache.
             bundle_cache = cache;
             callback(1f, total_bundle, total_bundle, null);
             yield return null;

@@ -82,6 +82,9 @@ namespace Pritaza {
                             skip_callback = null;
                         }
                     }
+                    if( www != null && !string.IsNullOrEmpty( www.error ) ) {
+                        yield break;
+                    }
                 }
             }
 

@@ -149,7 +149,12 @@ namespace UnityEngine
 
         public AssetBundleRequest LoadAssetAsync(string name, Type type) { return new AssetBundleRequest(LoadAsset(name, type)); }
 
-        public void Unload(bool unloadAllLoadedObjects) { unloaded = true; }
+        /// <summary>With unloadAllLoadedObjects, the assets loaded from the bundle are destroyed too.</summary>
+        public void Unload(bool unloadAllLoadedObjects)
+        {
+            unloaded = true;
+            if (unloadAllLoadedObjects) foreach (Object o in assets.Values) o.destroyed = true;
+        }
     }
 
     public class AssetBundleRequest : AsyncOperation
