@@ -106,6 +106,16 @@ namespace GameTests
             Engine.RunSeconds(0.5f);
             Assert.False(broken.IsReady());
             Assert.DoesNotContain(1f, progress);
+
+            // A remote setup that fails at a later bundle unloads the bundles it loaded before it.
+            AssetBundle kept = new AssetBundle("kept", new Dictionary<string, Object>());
+            WWW.RegisterHost("broken-remote.example", r => r.uri.AbsolutePath.EndsWith("/bundle.json") ? WWWResponse.Text("[{\"name\":\"kept\",\"version\":1,\"crc\":0},{\"name\":\"gone\",\"version\":1,\"crc\":0}]")
+                : r.uri.AbsolutePath.EndsWith("/kept.unity3d") ? new WWWResponse { assetBundle = kept } : WWWResponse.Fail("404 Not Found"));
+            RemoteBundleLoader remote = new RemoteBundleLoader("https://broken-remote.example/remote");
+            new GameObject("BrokenRemote").AddComponent<ExampleRunner>().StartCoroutine(remote.Setup((p, loaded, total, name) => { }));
+            Engine.RunSeconds(0.5f);
+            Assert.False(remote.IsReady());
+            Assert.True(kept.unloaded);
         }
 
         [Fact]
