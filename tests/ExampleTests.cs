@@ -102,7 +102,8 @@ namespace GameTests
                 : WWWResponse.Fail("404 Not Found"));
             U5RemoteBundleLoader broken = new U5RemoteBundleLoader("https://broken.example/u5");
             List<float> progress = new List<float>();
-            new GameObject("BrokenBundles").AddComponent<ExampleRunner>().StartCoroutine(broken.Setup((p, loaded, total, name) => progress.Add(p)));
+            ExampleRunner runner = new GameObject("BrokenBundles").AddComponent<ExampleRunner>();
+            runner.StartCoroutine(broken.Setup((p, loaded, total, name) => progress.Add(p)));
             Engine.RunSeconds(0.5f);
             Assert.False(broken.IsReady());
             Assert.DoesNotContain(1f, progress);
@@ -112,7 +113,7 @@ namespace GameTests
             WWW.RegisterHost("broken-remote.example", r => r.uri.AbsolutePath.EndsWith("/bundle.json") ? WWWResponse.Text("[{\"name\":\"kept\",\"version\":1,\"crc\":0},{\"name\":\"gone\",\"version\":1,\"crc\":0}]")
                 : r.uri.AbsolutePath.EndsWith("/kept.unity3d") ? new WWWResponse { assetBundle = kept } : WWWResponse.Fail("404 Not Found"));
             RemoteBundleLoader remote = new RemoteBundleLoader("https://broken-remote.example/remote");
-            new GameObject("BrokenRemote").AddComponent<ExampleRunner>().StartCoroutine(remote.Setup((p, loaded, total, name) => { }));
+            runner.StartCoroutine(remote.Setup((p, loaded, total, name) => { }));
             Engine.RunSeconds(0.5f);
             Assert.False(remote.IsReady());
             Assert.True(kept.unloaded);
