@@ -25,14 +25,14 @@ namespace fbm {
 
 		public static uint CompressData (ScoreData data) {
 			// Larger values are masked off. Example: Star 3, Mode 1, Level 5 gives 0x00034005.
-			return ((uint)(data._Star << 16) & 0xFFFF0000) | ((uint)(data._LastMode << 14) & 0xC000) | ((uint)(data._LastLevel) & 0x3FFF);
+			return ((data._Star << 16) & 0xFFFF0000) | ((data._LastMode << 14) & 0xC000) | (data._LastLevel & 0x3FFF);
 		}
 
 		public static ScoreData UncompressData (uint value) {
 			ScoreData data = new ScoreData();
-			data._Star = (uint)((value & 0xFFFF0000) >> 16);
-			data._LastMode = (uint)((value & 0xC000) >> 14);
-			data._LastLevel = (uint)(value & 0x3FFF);
+			data._Star = (value & 0xFFFF0000) >> 16;
+			data._LastMode = (value & 0xC000) >> 14;
+			data._LastLevel = value & 0x3FFF;
 
 			return data;
 		}

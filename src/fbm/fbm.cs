@@ -176,7 +176,7 @@ namespace fbm {
 				IDictionary dict = (IDictionary)Json.Deserialize(result.RawResult);
 				if (dict != null) {
 					List<object> entries = dict["data"] as List<object>;
-					List<string> tmp = new List<string>();
+					List<string> friend_ids = new List<string>();
 
 					// Entries with a null id are kept as empty strings, so the list stays aligned
 					// with the response.
@@ -186,9 +186,9 @@ namespace fbm {
 						if (entry["id"] != null) {
 							id = entry["id"].ToString();
 						}
-						tmp.Add(id);
+						friend_ids.Add(id);
 					}
-					FriendCompleteCallback(tmp);
+					FriendCompleteCallback(friend_ids);
 				} else {
 					Debug.Log ("APIFacebookCallback: result is NULL");
 				}
@@ -362,11 +362,11 @@ namespace fbm {
 
 		private List<object> DeserializeScores (string response) {
 			var dict = Json.Deserialize(response) as Dictionary<string, object>;
-			object scoresh;
+			object scores_obj;
 			var scores = new List<object>();
 			// A response without "data" yields an empty list.
-			if(dict.TryGetValue("data", out scoresh))
-				scores = (List<object>) scoresh;
+			if(dict.TryGetValue("data", out scores_obj))
+				scores = (List<object>) scores_obj;
 			return scores;
 		}
 
@@ -406,15 +406,15 @@ namespace fbm {
 				}
 			}
 
-			UserData cal = new UserData();
-			cal.id = AccessToken.CurrentAccessToken.UserId;
+			UserData my_entry = new UserData();
+			my_entry.id = AccessToken.CurrentAccessToken.UserId;
 			if (GetUserFirstName().Length > 8) {
-				cal.name = GetUserFirstName().Substring(0, 8);
+				my_entry.name = GetUserFirstName().Substring(0, 8);
 			} else {
-				cal.name = GetUserFirstName();
+				my_entry.name = GetUserFirstName();
 			}
-			cal.score = my_score.ToString();
-			cal.tx = GetUserPic();
+			my_entry.score = my_score.ToString();
+			my_entry.tx = GetUserPic();
 
 			if (me == friend_max + 1) {
 				scale_img = true;
@@ -444,7 +444,7 @@ namespace fbm {
 				show_list.Add(friend_[ltr_me - 1]);
 				show_list.Add(friend_[ltr_me]);
 				show_list.Add(friend_[ltr_me + 1]);
-				show_list.Add(cal);
+				show_list.Add(my_entry);
 			}
 
 			SendMessage("OnScoreFin");
@@ -468,8 +468,7 @@ namespace fbm {
 			dic["description"] = description_;
 			dic["message"] = message_;
 			dic["picture"] = picture_;
-			string actions = "{name: \"" + action_name_ + "\", link: \"" + action_link_ + "\"}";
-			dic["actions"] = actions;
+			dic["actions"] = "{name: \"" + action_name_ + "\", link: \"" + action_link_ + "\"}";
 			int error = 0;
 			Action func = null;
 			// func calls itself again after a publish-permission login; error limits this to one
