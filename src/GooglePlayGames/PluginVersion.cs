@@ -13,7 +13,7 @@ namespace GooglePlayGames
         /// </summary>
         public const string VersionKeyCPP = "00911";
         public const string VersionKeyU5 = "00915";
-        public const int VersionInt = 2325;  // 9.15
+        public const int VersionInt = 0x0915;  // 9.15
         public const string VersionString = "0.9.15";
         public const string VersionKey = "00915";
         public const int MinGmsCoreVersionCode = 0;
