@@ -46,7 +46,7 @@ namespace GameTests
             Assert.Contains("example-game/" + ExampleProgram.User + "/WELCOME100", Servers.Redeemed);
 
             // With no network the caller still hears of it.
-            redeem.StartCoroutine(redeem.WaitForSubmitSubmitRedeemCode("WELCOME100", new WWW("https://offline.example/redeem.php")));
+            redeem.StartCoroutine(redeem.WaitForSubmitRedeemCode("WELCOME100", new WWW("https://offline.example/redeem.php")));
             Engine.RunSeconds(0.1f);
             Assert.StartsWith("refused WELCOME100 (error ): ", redeem.results.Last());
         }

@@ -87,16 +87,16 @@ public class IAP : MonoBehaviour {
 
     public void IapRefresh(string purchases) {
         ArrayList lst = (ArrayList) MiniJSON.jsonDecode(purchases);
-        var noConsumables = new List<string>();
+        var nonConsumables = new List<string>();
         foreach (Hashtable m in lst) {
             var data = PurchaseDetails.FromHashtable(m);
             if (!consumable_.Contains(data.productId)) {
-                noConsumables.Add(data.productId);
+                nonConsumables.Add(data.productId);
                 continue;
             }
             IAP_Binder.Consume(data.productId);
         }
-        SendMessage("OnRefresh", noConsumables);
+        SendMessage("OnRefresh", nonConsumables);
     }
 
     public void IapPurchased(string purchase) {

@@ -2,24 +2,24 @@ using UnityEngine;
 
 namespace Pritaza {
     public class IAP_Binder {
-        private static AndroidJavaClass IAP = null;
+        private static AndroidJavaClass iap_ = null;
 
         private static AndroidJavaClass getIAP() {
-            if (IAP == null) {
-                IAP = new AndroidJavaClass("pritaza.IAP");
+            if (iap_ == null) {
+                iap_ = new AndroidJavaClass("pritaza.IAP");
             }
-            return IAP;
+            return iap_;
         }
 
         /// <summary>
         /// Product ids are registered only on the first Bind. Later calls only rebind key and
         /// listener, and their ids are ignored.
         /// </summary>
-        private static bool binded;
+        private static bool bound;
 
         public static void Bind(string key, string listener, string[] ids) {
-            if (!binded) {
-                binded = true;
+            if (!bound) {
+                bound = true;
                 foreach (string id in ids) {
                     getIAP().CallStatic("bindAdd", id);
                 }

@@ -2,18 +2,18 @@ using UnityEngine;
 
 namespace Pritaza {
     public class Notification_Binder {
-        private static AndroidJavaClass Native = null;
+        private static AndroidJavaClass notification_ = null;
 
-        private static AndroidJavaClass getNative() {
-            if (Native == null) {
-                Native = new AndroidJavaClass("pritaza.Notification");
+        private static AndroidJavaClass getNotification() {
+            if (notification_ == null) {
+                notification_ = new AndroidJavaClass("pritaza.Notification");
             }
-            return Native;
+            return notification_;
         }
 
-        public static void Setup(string listener_, bool local, bool remote, string gcm_sender_id) {
+        public static void Setup(string listener, bool local, bool remote, string gcm_sender_id) {
             // The listener is the name of the GameObject that receives the native callbacks.
-            getNative().CallStatic("setup", listener_, remote, gcm_sender_id);
+            getNotification().CallStatic("setup", listener, remote, gcm_sender_id);
         }
 
         /// <summary>
@@ -21,11 +21,11 @@ namespace Pritaza {
         /// empty.
         /// </summary>
         public static void Schedule(string key, int time, string message, string data) {
-            getNative().CallStatic("schedule", key, time, message, data);
+            getNotification().CallStatic("schedule", key, time, message, data);
         }
 
         public static void Cancel(string key) {
-            getNative().CallStatic("cancel", key);
+            getNotification().CallStatic("cancel", key);
         }
     }
 }

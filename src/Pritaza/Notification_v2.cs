@@ -140,8 +140,7 @@ namespace Pritaza
 				}
 			}
 
-			WWW globalReg = new WWW( registerUrl, SetupForm(currentUsername,currentDeviceToken) );
-			StartCoroutine( WaitForRegisterCompleted(globalReg) );
+			StartCoroutine( WaitForRegisterCompleted(new WWW( registerUrl, SetupForm(currentUsername,currentDeviceToken) )) );
 		}
 
 		private IEnumerator WaitForRegisterCompleted( WWW www ) {
@@ -169,8 +168,7 @@ namespace Pritaza
 			string unregister_username	= PlayerPrefs.GetString( PROPERTY_UNREGISTER_USER );
 			string unregister_token		= PlayerPrefs.GetString( PROPERTY_UNREGISTER_TOKEN );
 
-			WWW globalReg = new WWW(unregisterUrl, SetupForm(unregister_username, unregister_token));
-			StartCoroutine( WaitForUnregisterCompleted(globalReg) );
+			StartCoroutine( WaitForUnregisterCompleted(new WWW(unregisterUrl, SetupForm(unregister_username, unregister_token))) );
 		}
 
 		private IEnumerator WaitForUnregisterCompleted( WWW www ) {
@@ -200,8 +198,7 @@ namespace Pritaza
 		}
 
 		private double Now() {
-			TimeSpan span = DateTime.Now - ORIGIN;
-			return span.TotalSeconds;
+			return (DateTime.Now - ORIGIN).TotalSeconds;
 		}
 		
 		public void EventLocalNotification( string payload_string ) {

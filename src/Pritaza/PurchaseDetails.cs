@@ -10,8 +10,7 @@ namespace Pritaza {
         public string signature;
 
         public static PurchaseDetails FromJson(string json) {
-            Hashtable data = (Hashtable)MiniJSON.jsonDecode(json);
-            return PurchaseDetails.FromHashtable(data);
+            return PurchaseDetails.FromHashtable((Hashtable)MiniJSON.jsonDecode(json));
         }
         /// <summary>
         /// Missing keys or non-string values become null fields. Non-object JSON makes the

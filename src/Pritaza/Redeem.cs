@@ -57,7 +57,7 @@ public abstract class Redeem : MonoBehaviour {
 		data.AddField("u", user);
 		data.AddField("co", code);
 
-		StartCoroutine (WaitForSubmitSubmitRedeemCode( code, new WWW( REDEEM_URL, data)));
+		StartCoroutine (WaitForSubmitRedeemCode( code, new WWW( REDEEM_URL, data)));
 	}
 
 
@@ -99,7 +99,7 @@ public abstract class Redeem : MonoBehaviour {
 		return buffer;
 	}
 
-	public System.Collections.IEnumerator WaitForSubmitSubmitRedeemCode(string code, WWW www) {
+	public System.Collections.IEnumerator WaitForSubmitRedeemCode(string code, WWW www) {
 		yield return www;
 		if (string.IsNullOrEmpty(www.error)) {
 			var str = ConvertUTF162UTF8( www.bytes);

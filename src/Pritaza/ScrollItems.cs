@@ -24,7 +24,7 @@ namespace Pritaza
 		private GameObject _TemplateData;
 		private GameObject _TemplateEmpty;
 
-		private List<Data> _AllVisabledListData = new List<Data>();
+		private List<Data> _AllListData = new List<Data>();
 		private List<GameObject> _AllListObject = new List<GameObject>();
 		private List<GameObject> _ListObjectShow = new List<GameObject>();
 
@@ -39,10 +39,10 @@ namespace Pritaza
 			_TemplateEmpty = tmp;
 			_TemplateData = tmp.transform.GetChild(0).gameObject;
 			// Detaching it means holders cloned from _TemplateEmpty start with no child, and
-			// UpdateVisabled relies on that to know a row is not filled.
+			// UpdateVisible relies on that to know a row is not filled.
 			_TemplateData.transform.SetParent(null);
 		}
-		private void Do(GameObject obj, object data) {
+		private void SetRowText(GameObject obj, object data) {
 
 			obj.transform.Find("Text").GetComponent<Text> ().text = data.ToString();
 		}
@@ -56,7 +56,7 @@ namespace Pritaza
 			for (int i=0; i < 100; i++) {
 				Data d = new Data ();
 				d.data = "อันที่ " + i;
-				d.callback = Do;
+				d.callback = SetRowText;
 
 				data.Add (d);
 			}
@@ -74,7 +74,7 @@ namespace Pritaza
 
 			// เคลียร์ข้อมูลทั้งหมด
 			_AllListObject.Clear();
-			_AllVisabledListData.Clear();
+			_AllListData.Clear();
 
 			
 			// เคลียร์ข้อมูลที่แสดงอยู่
@@ -82,7 +82,7 @@ namespace Pritaza
 
 			// สร้าง object เปล่า ๆ ตามจำนวน data ที่ส่งเข้ามา
 			for (int i=0; i < data.Count; i++) {
-				_AllVisabledListData.Add (data[i]);
+				_AllListData.Add (data[i]);
 
 				GameObject obj = Instantiate (_TemplateEmpty);
 				obj.name = i.ToString ();
@@ -92,7 +92,7 @@ namespace Pritaza
 				_AllListObject.Add (obj);
 			}
 
-			UpdateVisabled ();
+			UpdateVisible ();
 		}
 
 		private void Update () {
@@ -100,7 +100,7 @@ namespace Pritaza
 			if (_BKScrollBarValue != value) {
 				_BKScrollBarValue = value;
 
-				UpdateVisabled ();
+				UpdateVisible ();
 			}
 		}
 
@@ -108,24 +108,24 @@ namespace Pritaza
 		/// Scrollbar value 1 is the top, so center is counted from the top. For example, with 100
 		/// rows and value 0.25, center is 75 and rows 69 to 80 get filled when _ItemVisible is 12.
 		/// </summary>
-		private void UpdateVisabled() {
+		private void UpdateVisible() {
 			float value = _Scrollbar.value;
 
-			int center = (int)((1-value) * _AllVisabledListData.Count);
+			int center = (int)((1-value) * _AllListData.Count);
 
-			int start = 0, end = _AllVisabledListData.Count;
+			int start = 0, end = _AllListData.Count;
 			int b_item = _ItemVisible / 2;
 
 			if (center-b_item > 0) {
 				start = center-b_item;
 			}
-			if (center+b_item < _AllVisabledListData.Count) {
+			if (center+b_item < _AllListData.Count) {
 				end = center+b_item;
 			}
 
-			List<GameObject> visabled_list = new List<GameObject> ();
+			List<GameObject> visible_list = new List<GameObject> ();
 			for (int i=start; i < end; i++) {
-				Data d = _AllVisabledListData [i];
+				Data d = _AllListData [i];
 				GameObject obj = _AllListObject [i];
 
 				// A holder with no child has not been filled yet; the callback runs only when its
@@ -145,16 +145,16 @@ namespace Pritaza
 					data_obj.SetActive (true);
 				}
 
-				visabled_list.Add (obj);
+				visible_list.Add (obj);
 			}
 
 			// Any holder that is still visible is removed from the old list, so what is left there
 			// is only rows that scrolled out.
-			for (int i = 0; i < visabled_list.Count; i++) {
+			for (int i = 0; i < visible_list.Count; i++) {
 
 				for (int j=0; j < _ListObjectShow.Count; j++) {
 
-					if (visabled_list [i] == _ListObjectShow [j]) {
+					if (visible_list [i] == _ListObjectShow [j]) {
 						_ListObjectShow.RemoveAt (j);
 						break;
 					}
@@ -164,11 +164,10 @@ namespace Pritaza
 			// Rows that scrolled out lose their content right away, which drops their childCount
 			// to zero so they refill when seen again.
 			for (int i = _ListObjectShow.Count-1; i >= 0 ; i--) {
-					GameObject del = _ListObjectShow [i].transform.GetChild (0).gameObject;
-					DestroyImmediate (del);
+					DestroyImmediate (_ListObjectShow [i].transform.GetChild (0).gameObject);
 			}
 
-			_ListObjectShow = visabled_list;
+			_ListObjectShow = visible_list;
 		}
 	}
 }

@@ -19,13 +19,11 @@ namespace Pritaza {
         }
 
         public void SetAdvertisingIdCollection(bool allow) {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("setAdvertisingIdCollection", tracker, allow);
+            GA.getGA().CallStatic("setAdvertisingIdCollection", tracker, allow);
         }
 
         public void Set(string key, string value) {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("set", tracker, key, value);
+            GA.getGA().CallStatic("set", tracker, key, value);
         }
 
         /// <summary>
@@ -39,16 +37,14 @@ namespace Pritaza {
         }
 
         public void SendScreenView() {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("sendScreenView", tracker);
+            GA.getGA().CallStatic("sendScreenView", tracker);
             // Keys are blanked only after the native send returns, so the temporary values still
             // go out with this hit.
             ResetAfterSend();
         }
 
         public void SendEvent(string category, string action, string label = "", long value = 0) {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("sendEvent", tracker, category, action, label, value);
+            GA.getGA().CallStatic("sendEvent", tracker, category, action, label, value);
             ResetAfterSend();
         }
 
@@ -59,26 +55,22 @@ namespace Pritaza {
                                   double price,
                                   string currency,
                                   string category = "") {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("sendEcommerce", tracker, transaction_id, affiliation, sku, name, price, currency, category);
+            GA.getGA().CallStatic("sendEcommerce", tracker, transaction_id, affiliation, sku, name, price, currency, category);
             ResetAfterSend();
         }
 
         public void SendSocialInteraction(string network, string action, string target) {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("sendSocialInteraction", tracker, network, action, target);
+            GA.getGA().CallStatic("sendSocialInteraction", tracker, network, action, target);
             ResetAfterSend();
         }
 
         public void SendTiming(string category, long value, string name = "", string label = "") {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("sendTiming", tracker, category, value, name, label);
+            GA.getGA().CallStatic("sendTiming", tracker, category, value, name, label);
             ResetAfterSend();
         }
 
         public void SendException(string description, bool fatal) {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("sendException", tracker, description, fatal);
+            GA.getGA().CallStatic("sendException", tracker, description, fatal);
             ResetAfterSend();
         }
 
@@ -112,23 +104,20 @@ namespace Pritaza {
         /// null.
         /// </summary>
         public static Tracker NewTracker(string tracker_id) {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            AndroidJavaObject tracker = GA.CallStatic<AndroidJavaObject>("newTracker", tracker_id);
+            AndroidJavaObject tracker = getGA().CallStatic<AndroidJavaObject>("newTracker", tracker_id);
             if (tracker == null) return null;
             return new Tracker(tracker);
         }
 
         public static void TrackUncaughtExceptions() {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("trackUncaughtExceptions");
+            getGA().CallStatic("trackUncaughtExceptions");
         }
 
         /// <summary>
         /// The interval is passed to native code unchanged.
         /// </summary>
         public static void SetDispatchInterval(double interval) {
-            AndroidJavaClass GA = Pritaza.GA.getGA();
-            GA.CallStatic("setDispatchInterval", interval);
+            getGA().CallStatic("setDispatchInterval", interval);
         }
     }
 }

@@ -34,13 +34,13 @@ namespace Pritaza {
 
             string path = AssetBundleManager.AbsolutePath_ + "list.json";
             MonoBehaviour.print(path);
-            WWW test = new WWW( path );
-            yield return test;
+            WWW list_www = new WWW( path );
+            yield return list_www;
 
-            if( !string.IsNullOrEmpty( test.error ) ) {
+            if( !string.IsNullOrEmpty( list_www.error ) ) {
                 yield break;
             }
-            json_config = MiniJSON.jsonDecode( test.text ) as ArrayList;
+            json_config = MiniJSON.jsonDecode( list_www.text ) as ArrayList;
 
             if( json_config == null ) {
                 yield break;
@@ -133,9 +133,7 @@ namespace Pritaza {
                 MonoBehaviour.print ( "U5RemoteBundleLoader[ERR][" + bundle_name + "][" + asset_name +"]: " + error );
                 return default(T);
             }
-            T ret = bundle.m_AssetBundle.LoadAsset<T>( asset_name );
-
-            return ret;
+            return bundle.m_AssetBundle.LoadAsset<T>( asset_name );
         }
 
         public T LoadMainAsset<T>( string bundle_name, string asset_name ) where T : UnityEngine.Object {

@@ -18,9 +18,7 @@ namespace Pritaza {
 		}
 
 		public static Container openContainer( string container_id ) {
-			AndroidJavaClass tm = getTM();
-
-			AndroidJavaObject container = tm.CallStatic<AndroidJavaObject>(
+			AndroidJavaObject container = getTM().CallStatic<AndroidJavaObject>(
 				"openContainer",
 				container_id
 			);
@@ -50,18 +48,18 @@ namespace Pritaza {
 
 	public class WebView
 	{
-		static AndroidJavaClass Native = null;
+		static AndroidJavaClass activity_ = null;
 
-		static AndroidJavaClass getNative() {
-			if( Native == null ) {
-				Native = new AndroidJavaClass( "pritaza.WebViewActivity" );
+		static AndroidJavaClass getActivity() {
+			if( activity_ == null ) {
+				activity_ = new AndroidJavaClass( "pritaza.WebViewActivity" );
 			}
-			return Native;
+			return activity_;
 		}
 
 		public static void Launch( string listener, string url )
 		{
-			getNative().CallStatic( "launch", url, listener );
+			getActivity().CallStatic( "launch", url, listener );
 		}
 	}
 }
