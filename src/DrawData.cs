@@ -342,7 +342,7 @@ public class DrawData : MonoBehaviour
 		// 0-based indices; border cells skip it.
 		if(i >= 1 && j >= 1 && i < Global.getInst.getGameManager().data.height + 1 && j < Global.getInst.getGameManager().data.width + 1)
 		{
-			GameObject b = GameObject.Find("floor_data").transform.Find("layer_full").transform.Find("full " + ((int)(i-1)) + " - " + ((int)(j-1))).gameObject;
+			GameObject b = GameObject.Find("floor_data").transform.Find("layer_full").transform.Find("full " + (i-1) + " - " + (j-1)).gameObject;
 			
 			// The fill tile is set when drawn links plus mark links make the cell full.
 			if(Utils.moveFull(draw | m.GetComponent<MarkData>().data)) {
@@ -359,7 +359,7 @@ public class DrawData : MonoBehaviour
 
 		if(i >= 1 && j >= 1 && i < Global.getInst.getGameManager().data.height + 1 && j < Global.getInst.getGameManager().data.width + 1)
 		{
-			GameObject b = GameObject.Find("floor_data").transform.Find("layer_full").transform.Find("full " + ((int)(i-1)) + " - " + ((int)(j-1))).gameObject;
+			GameObject b = GameObject.Find("floor_data").transform.Find("layer_full").transform.Find("full " + (i-1) + " - " + (j-1)).gameObject;
 
 			// The fill tile is cleared only when neither the drawn links nor the lock mark are
 			// full.

@@ -26,12 +26,12 @@ public class FixPosition : MonoBehaviour
 			// world units; at 16:9 portrait, x moves by about 0.0178.
 			float u = (float)Screen.height / (float)Screen.width;
 			
-			if((int)w == (int)fix_w.LEFT) {
+			if(w == fix_w.LEFT) {
                 viewportPos.x += 0.01f * u;
 			} else if(w == fix_w.RIGHT) {
                 viewportPos.x -= 0.01f * u;
 			}
-			if((int)h == (int)fix_h.BOTTOM) {
+			if(h == fix_h.BOTTOM) {
 				viewportPos.y += 0.01f;
 			} else if(h == fix_h.TOP) {
 				viewportPos.y -= 0.01f;

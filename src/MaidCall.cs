@@ -291,24 +291,24 @@ public class MaidCall : MonoBehaviour
     private void AddList(int i,int j, Def.MoveDir dir)
     {
         // A link can land in only one list; a missing link is checked first.
-        if (solveNotDraw(solve[i, j], mark[i + 1, j + 1], r_hint[i + 1, j + 1], (Def.MoveDir)dir))
+        if (solveNotDraw(solve[i, j], mark[i + 1, j + 1], r_hint[i + 1, j + 1], dir))
         {
             helpData h = new helpData();
 
             h.i = i;
             h.j = j;
-            h.dir = (Def.MoveDir)dir;
+            h.dir = dir;
 
             solve_path.Add(h);
 
         }
-        else if (wrongDraw(solve[i, j], mark[i + 1, j + 1], w_hint[i + 1, j + 1], (Def.MoveDir)dir))
+        else if (wrongDraw(solve[i, j], mark[i + 1, j + 1], w_hint[i + 1, j + 1], dir))
         {
             helpData h = new helpData();
 
             h.i = i;
             h.j = j;
-            h.dir = (Def.MoveDir)dir;
+            h.dir = dir;
 
             wrong_path.Add(h);
         }

@@ -16,7 +16,7 @@ public class PictureOP : MonoBehaviour {
 	void Start () {
 		
 		if (!share) {
-			pic = Instantiate(Resources.Load(@_.P(path))) as GameObject;
+			pic = Instantiate(Resources.Load(_.P(path))) as GameObject;
 		}else {
 			pic = Instantiate(Resources.Load("_ui/_share/" + path)) as GameObject;
 		}

@@ -25,7 +25,7 @@ public class RestartGame : MonoBehaviour
 		{
 			// The stored count goes through Convert.ToInt64, so it is read back whether it was
 			// saved as an int or a double.
-			num = (double)(Convert.ToInt64(Utils.getHash("achievement_maid_saga")) + (long)1);
+			num = Convert.ToInt64(Utils.getHash("achievement_maid_saga")) + 1;
 			Utils.setHash("achievement_maid_saga", num);
 		}
 		// Turns the count into a percentage of 25 presses, so 5 presses give 20 and 25 or more

@@ -47,7 +47,7 @@ public class RoomLoad : MonoBehaviour
 		// ceil(4/3)=2, so y is -3.4.
 		if (house_interface.getRoomCount() >= 9)
 		{
-			num = -1.7f * Mathf.Ceil((float)(house_interface.getRoomCount() - 9) / 3f);
+			num = -1.7f * Mathf.Ceil((house_interface.getRoomCount() - 9) / 3f);
 		}
 		gameObject2.transform.position = new Vector3(gameObject2.transform.position.x, num, gameObject2.transform.position.z);
 		GameManager gameManager = Global.getInst.getGameManager();
@@ -58,7 +58,7 @@ public class RoomLoad : MonoBehaviour
 			gameObject3.name = (i + 1).ToString();
 			// Three columns at x -1.7, 0 and 1.7, rows 1.7 apart from y 1.4; room 5 (i=4) sits at
 			// (0, -0.3).
-			gameObject3.transform.position = new Vector3(-1.7f + (float)(i % 3) * 1.7f, 1.4f + (float)(i / 3) * -1.7f, -0.5f);
+			gameObject3.transform.position = new Vector3(-1.7f + (i % 3) * 1.7f, 1.4f + (i / 3) * -1.7f, -0.5f);
 			gameObject3.transform.parent = gameObject.transform;
 			gameObject3.transform.Find("number").GetComponent<SpriteNumber>().sp = this.room_number;
 			gameObject3.GetComponent<RoomSelect>().init(gameManager.GetPost().GetFriendRoom(Global.getInst.getGameManager().getHouse(), i + 1));

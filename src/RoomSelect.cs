@@ -124,7 +124,7 @@ public class RoomSelect : MonoBehaviour
                     GameObject gameObject = Instantiate(Resources.Load("_model/friend_slot")) as GameObject;
 					gameObject.transform.parent = base.transform;
 					// Each slot sits slightly further back in z so the slots do not z-fight.
-					gameObject.transform.localPosition = new Vector3(0.65f, 0.15f, -0.4f + 0.01f * (float)i);
+					gameObject.transform.localPosition = new Vector3(0.65f, 0.15f, -0.4f + 0.01f * i);
 					gameObject.name = "f_" + i.ToString();
 					// Slot i fans out to angle -(i-0.25), so slot 1 gets -0.75 and slot 2 gets
 					// -1.75.

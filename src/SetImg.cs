@@ -10,23 +10,23 @@ public class SetImg : MonoBehaviour {
         // Any rank other than easy, medium or hard uses the expert artwork.
         if (Global.getInst.getGameManager().rank == Def.LevelRank.EASY)
         {
-            up = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/easy_cut1");
-            down = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/easy_cut2");
+            up = Resources.Load<Sprite>("_ui/_share/level_select/easy_cut1");
+            down = Resources.Load<Sprite>("_ui/_share/level_select/easy_cut2");
         }
         else if (Global.getInst.getGameManager().rank == Def.LevelRank.MEDIUM)
         {
-            up = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/medium_cut1");
-            down = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/medium_cut2");
+            up = Resources.Load<Sprite>("_ui/_share/level_select/medium_cut1");
+            down = Resources.Load<Sprite>("_ui/_share/level_select/medium_cut2");
         }
         else if (Global.getInst.getGameManager().rank == Def.LevelRank.HARD)
         {
-            up = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/hard_cut1");
-            down = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/hard_cut2");
+            up = Resources.Load<Sprite>("_ui/_share/level_select/hard_cut1");
+            down = Resources.Load<Sprite>("_ui/_share/level_select/hard_cut2");
         }
         else
         {
-            up = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/expert_cut1");
-            down = (Sprite)Resources.Load<Sprite>("_ui/_share/level_select/expert_cut2");
+            up = Resources.Load<Sprite>("_ui/_share/level_select/expert_cut1");
+            down = Resources.Load<Sprite>("_ui/_share/level_select/expert_cut2");
         }
 
         // Requires children named up and down with SpriteRenderers; a missing path leaves the

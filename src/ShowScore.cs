@@ -25,7 +25,7 @@ public class ShowScore : MonoBehaviour
 		if(mode == showMode.BOTTOM)
 			{
 			show = transform.Find("bottom").gameObject;
-			show.gameObject.SetActive(true);
+			show.SetActive(true);
 			}
 		// Without an initialized, logged-in Facebook session, only the local guest entry is shown.
 		if(Facebook.Unity.FB.IsInitialized==false||Facebook.Unity.FB.IsLoggedIn==false)
