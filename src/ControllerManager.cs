@@ -4,7 +4,7 @@ public class ControllerManager
 {
     private iControl current_control_ = null;
 
-    private iControl[] control_ = new iControl[6];
+    private iControl[] control_ = new iControl[(int)SceneManager.SceneType.MAX];
 
     public ControllerManager() { }
 

@@ -980,7 +980,7 @@ public class GameManager
 
 		    if (Utils.getHash("achievement_try_everything") == null)
 		    {
-		        list_house = new int[8];
+		        list_house = new int[Const.HOUSE_MAX];
 		        if (list_house[house - 1] == 0)
 		        {
 		            list_house[house - 1] = 1;
@@ -1002,7 +1002,7 @@ public class GameManager
 		    {
 		        point = point + list_house[i];
 		    }
-		    point = point / 8 * 100;
+		    point = point / Const.HOUSE_MAX * 100;
 
 			Pritaza.GameSocial.UpdateAchievementHelper("ACHIEVEMENT_TRY_EVERYTHING_ID", point, delegate(bool sucress)
 			{

@@ -25,7 +25,7 @@ public class SceneManager
 	/// Stored in SceneType order: the index of a name is its enum value, so the two must change
 	/// together.
 	/// </summary>
-	private string[] all_scene_name_ = new string[6];
+	private string[] all_scene_name_ = new string[(int)SceneManager.SceneType.MAX];
 
 	public string getCurrentSceneName()
 	{
@@ -110,7 +110,7 @@ public class SceneManager
 	private SceneManager.SceneType getSceneType(string name)
 	{
 		// Any name not in the list maps to MAX.
-		for (int i = 0; i < 6; i++)
+		for (int i = 0; i < (int)SceneManager.SceneType.MAX; i++)
 		{
 			if (name == this.all_scene_name_[i])
 			{

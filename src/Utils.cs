@@ -34,7 +34,7 @@ public class Utils {
 	/// </summary>
 	public static bool moveFull (int data) {
 		int count = 0;
-		for (int i = 0; i < 4; i++) {
+		for (int i = 0; i < (int)Def.MoveDir.MAX; i++) {
 			if (checkLink (data, (Def.MoveDir)i)) count++;
 			if (count >= 2) return true;
 		}
@@ -46,7 +46,7 @@ public class Utils {
 	/// </summary>
 	public static bool moveOne (int data) {
 		int count = 0;
-		for (int i = 0; i < 4; i++) {
+		for (int i = 0; i < (int)Def.MoveDir.MAX; i++) {
 			if (checkLink (data, (Def.MoveDir)i)) count++;
 			if (count >= 1) return true;
 		}
