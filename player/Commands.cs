@@ -162,7 +162,7 @@ namespace GamePlayer
         /// <summary>The game's save data, read back as the game reads it (Pritaza.Utils.decode).</summary>
         private static string Saved(string key)
         {
-            if (key != Const.CONST_DATA && key != Const.HASH_DATA && key != Const.POST_DATA) return string.Empty;
+            if (key != Const.GAME_DATA && key != Const.HASH_DATA && key != Const.POST_DATA) return string.Empty;
             object data = Pritaza.Utils.decode(PlayerPrefs.GetString(key), true);
             if (data is Def.GameData gd) return "  (star " + gd.star + ", gold " + gd.gold + ")";
             if (data is System.Collections.Hashtable h)

@@ -34,7 +34,7 @@ public static class Const
     public const int HOUSE_MAX = 8;
 
     // PlayerPrefs keys
-    public const string CONST_DATA = "game_data";
+    public const string GAME_DATA = "game_data";
     public const string HASH_DATA = "hash_data";
     public const string POST_DATA = "post_data";
 

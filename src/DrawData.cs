@@ -209,9 +209,9 @@ public class DrawData : MonoBehaviour
 				// When the last cell's links are full, only a step back onto the cell before it is
 				// allowed. Count is at least 2 here, because moveFull on an empty first cell would
 				// not reach this branch.
-				GameObject bb = Global.getInst.getGameManager().list_drag[Global.getInst.getGameManager().list_drag.Count - 2].gameObject;
+				GameObject before_last = Global.getInst.getGameManager().list_drag[Global.getInst.getGameManager().list_drag.Count - 2].gameObject;
 
-				if(gameObject == bb) { // 전에 있던거랑 비교해서 그리는걸 넣어줌
+				if(gameObject == before_last) { // 전에 있던거랑 비교해서 그리는걸 넣어줌
 					return true;
 				}
 				else

@@ -21,7 +21,7 @@ public static class GameData
 
 	public static readonly string PushNotificationAppID = "YOUR_PUSH_APP_ID";
 
-	public static readonly string PushNotificationGCNNumber = "YOUR_GCM_SENDER_ID";
+	public static readonly string PushNotificationGCMNumber = "YOUR_GCM_SENDER_ID";
 
 	public static readonly string PushNotificationClientToken = "YOUR_PUSH_CLIENT_TOKEN";
 

@@ -960,18 +960,18 @@ public class GameManager
 
 			    point = point / 30 * 100;
 
-				Pritaza.GameSocial.UpdateAchievementHelper("ACHIEVEMENT_MAZE_RUNNER_ID", point, delegate(bool sucress)
+				Pritaza.GameSocial.UpdateAchievementHelper("ACHIEVEMENT_MAZE_RUNNER_ID", point, delegate(bool success)
 				{
-					UpdateAchivementCallback(sucress, "Maze Runnder", point);
+					UpdateAchievementCallback(success, "Maze Runnder", point);
 				});
 			}
 			
 		    // For example, 250 total stars gives 250 / 1000 * 100 = 25.
 		    point = gd.star / 1000f * 100d;
 
-			Pritaza.GameSocial.UpdateAchievementHelper("ACHIEVEMENT_STARRY_NIGHT_ID", point, delegate(bool sucress)
+			Pritaza.GameSocial.UpdateAchievementHelper("ACHIEVEMENT_STARRY_NIGHT_ID", point, delegate(bool success)
 			{            
-				UpdateAchivementCallback(sucress, "Starry Night", point);
+				UpdateAchievementCallback(success, "Starry Night", point);
 			});
 			
 		    // One flag per house, 8 houses, set to 1 once any room in that house is cleared. For
@@ -1004,12 +1004,12 @@ public class GameManager
 		    }
 		    point = point / Const.HOUSE_MAX * 100;
 
-			Pritaza.GameSocial.UpdateAchievementHelper("ACHIEVEMENT_TRY_EVERYTHING_ID", point, delegate(bool sucress)
+			Pritaza.GameSocial.UpdateAchievementHelper("ACHIEVEMENT_TRY_EVERYTHING_ID", point, delegate(bool success)
 			{
-				UpdateAchivementCallback(sucress, "Try Everything", point);
+				UpdateAchievementCallback(success, "Try Everything", point);
 			});
 
-			Pritaza.GameSocial.UpdateLeaderBoard("LEADERBOARD_BEST_STAR_ID", gd.star, UpdateLeaderBoardStartCallback);
+			Pritaza.GameSocial.UpdateLeaderBoard("LEADERBOARD_BEST_STAR_ID", gd.star, UpdateLeaderBoardStarCallback);
 
 			TrackerController.GetTracker().SendEvent("room_cleared", string.Format("h{0:00}_r{1:0000}", house, room));
             // More rooms remain in this house. A next room still at 0 is raised to 1, and a room
@@ -1084,15 +1084,15 @@ public class GameManager
 		}
     }
 
-	protected static void UpdateLeaderBoardStartCallback(bool success)
+	protected static void UpdateLeaderBoardStarCallback(bool success)
 	{
 	}
 
-	public static void UpdateAchivementCallback(bool success)
+	public static void UpdateAchievementCallback(bool success)
 	{
 	}
 
-	public static void UpdateAchivementCallback(bool success, string msg, double point)
+	public static void UpdateAchievementCallback(bool success, string msg, double point)
 	{
 	}
 

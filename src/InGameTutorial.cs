@@ -345,15 +345,15 @@ public class InGameTutorial : MonoBehaviour
 	{
 		if (CheckAll (step)) {
 			
-			GameObject objs = GameObject.FindGameObjectWithTag ("ingame");
-			if (objs != null) {
-				if (objs.transform.Find (step.go_name) != null) {
+			GameObject ingame = GameObject.FindGameObjectWithTag ("ingame");
+			if (ingame != null) {
+				if (ingame.transform.Find (step.go_name) != null) {
 					// Rewinding first makes a replay start from the beginning. Setting clip keeps
 					// that animation as the default.
-					objs.transform.Find (step.go_name).GetComponent <Animation> () [step.anim_name].time = 0f;
-					objs.transform.Find (step.go_name).GetComponent <Animation> ().Play (step.anim_name);
-					objs.transform.Find (step.go_name).GetComponent <Animation> ().clip = 
-						objs.transform.Find (step.go_name).GetComponent <Animation> () [step.anim_name].clip;
+					ingame.transform.Find (step.go_name).GetComponent <Animation> () [step.anim_name].time = 0f;
+					ingame.transform.Find (step.go_name).GetComponent <Animation> ().Play (step.anim_name);
+					ingame.transform.Find (step.go_name).GetComponent <Animation> ().clip = 
+						ingame.transform.Find (step.go_name).GetComponent <Animation> () [step.anim_name].clip;
 					
 					idx = step.next_step;
 				}

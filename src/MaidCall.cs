@@ -375,7 +375,7 @@ public class MaidCall : MonoBehaviour
             // it goes above 100.
             currentPoint = (currentPoint / 50) * 100;
 
-            Pritaza.GameSocial.UpdateAchievementHelper("YOUR_EUREKA_ACHIEVEMENT_ID", currentPoint, (bool sucress) => GameManager.UpdateAchivementCallback(sucress, "Eureka!", currentPoint));
+            Pritaza.GameSocial.UpdateAchievementHelper("YOUR_EUREKA_ACHIEVEMENT_ID", currentPoint, (bool success) => GameManager.UpdateAchievementCallback(success, "Eureka!", currentPoint));
 
             // -1 as the first argument is passed as is; only the gold amount changes here.
             Utils.setGameData(-1, gold - Const.HINT);

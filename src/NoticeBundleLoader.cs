@@ -47,13 +47,13 @@ public class NoticeBundleLoader : MonoBehaviour {
       // On a download error, the callback is never called and _Manifest stays null.
       if (!string.IsNullOrEmpty(manifest.error)) yield break;
 
-      AssetBundleRequest re = manifest.assetBundle.LoadAssetAsync("AssetBundleManifest", typeof(AssetBundleManifest));
+      AssetBundleRequest request = manifest.assetBundle.LoadAssetAsync("AssetBundleManifest", typeof(AssetBundleManifest));
 
-		yield return re;
+		yield return request;
 
-		if(re.isDone)
+		if(request.isDone)
 		{
-			_Manifest = re.asset as AssetBundleManifest;
+			_Manifest = request.asset as AssetBundleManifest;
 			if (call_back != null)
 			{
 				// The callback receives the name of every bundle listed in the manifest.
@@ -83,12 +83,12 @@ public class NoticeBundleLoader : MonoBehaviour {
 
 		if (string.IsNullOrEmpty(www.error) && www.isDone)
 		{
-			AssetBundleRequest b = www.assetBundle.LoadAssetAsync(asset_name);
-			yield return b;
+			AssetBundleRequest request = www.assetBundle.LoadAssetAsync(asset_name);
+			yield return request;
 				
-			if(b.isDone && b.asset != null && callback != null)
+			if(request.isDone && request.asset != null && callback != null)
 			{
-				callback(b.asset);
+				callback(request.asset);
 			}
 
 			// Unload(false) frees the bundle but keeps the asset already handed to the callback.

@@ -10,7 +10,7 @@ public class NotificationController : Pritaza.Notification
 
     public override string GetGCMNumber()
     {
-        return GameData.PushNotificationGCNNumber;
+        return GameData.PushNotificationGCMNumber;
     }
 
     public override string GetAppID()

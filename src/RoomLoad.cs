@@ -40,28 +40,28 @@ public class RoomLoad : MonoBehaviour
 			this.star_pass.Add(this.ht.star_pass[i]);
 		}
 		HouseInterface house_interface = Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().getHouse() - 1];
-		GameObject gameObject = GameObject.Find("level");
-		GameObject gameObject2 = GameObject.Find("BottomLeft");
-		float num = 0f;
+		GameObject level = GameObject.Find("level");
+		GameObject bottom_left = GameObject.Find("BottomLeft");
+		float bottom_y = 0f;
 		// Each row of three rooms past the ninth moves BottomLeft down 1.7; 13 rooms give
 		// ceil(4/3)=2, so y is -3.4.
 		if (house_interface.getRoomCount() >= 9)
 		{
-			num = -1.7f * Mathf.Ceil((house_interface.getRoomCount() - 9) / 3f);
+			bottom_y = -1.7f * Mathf.Ceil((house_interface.getRoomCount() - 9) / 3f);
 		}
-		gameObject2.transform.position = new Vector3(gameObject2.transform.position.x, num, gameObject2.transform.position.z);
+		bottom_left.transform.position = new Vector3(bottom_left.transform.position.x, bottom_y, bottom_left.transform.position.z);
 		GameManager gameManager = Global.getInst.getGameManager();
 		for (int i = 0; i < house_interface.getRoomCount(); i++)
 		{
-            GameObject gameObject3 = Instantiate(Resources.Load("_model/room_tween")) as GameObject;
+            GameObject room = Instantiate(Resources.Load("_model/room_tween")) as GameObject;
 			// Each room is named by its 1-based number, which RoomSelect.init parses as room_idx.
-			gameObject3.name = (i + 1).ToString();
+			room.name = (i + 1).ToString();
 			// Three columns at x -1.7, 0 and 1.7, rows 1.7 apart from y 1.4; room 5 (i=4) sits at
 			// (0, -0.3).
-			gameObject3.transform.position = new Vector3(-1.7f + (i % 3) * 1.7f, 1.4f + (i / 3) * -1.7f, -0.5f);
-			gameObject3.transform.parent = gameObject.transform;
-			gameObject3.transform.Find("number").GetComponent<SpriteNumber>().sp = this.room_number;
-			gameObject3.GetComponent<RoomSelect>().init(gameManager.GetPost().GetFriendRoom(Global.getInst.getGameManager().getHouse(), i + 1));
+			room.transform.position = new Vector3(-1.7f + (i % 3) * 1.7f, 1.4f + (i / 3) * -1.7f, -0.5f);
+			room.transform.parent = level.transform;
+			room.transform.Find("number").GetComponent<SpriteNumber>().sp = this.room_number;
+			room.GetComponent<RoomSelect>().init(gameManager.GetPost().GetFriendRoom(Global.getInst.getGameManager().getHouse(), i + 1));
 		}
 	}
 }

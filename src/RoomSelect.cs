@@ -109,27 +109,27 @@ public class RoomSelect : MonoBehaviour
 	{
 		if (this.friends != null && this.friends.Count > 0)
 		{
-			int num = this.friends.Count;
+			int count = this.friends.Count;
 			// At most 6 friends are shown: the one on the room and up to 5 extra slots.
-			if (num > 6)
+			if (count > 6)
 			{
-				num = 6;
+				count = 6;
 			}
 			if (!this.showFriends && this.showFriends_Ready)
 			{
 				this.showFriends_Ready = false;
 				this.showFriends = true;
-				for (int i = 1; i < num; i++)
+				for (int i = 1; i < count; i++)
 				{
-                    GameObject gameObject = Instantiate(Resources.Load("_model/friend_slot")) as GameObject;
-					gameObject.transform.parent = base.transform;
+                    GameObject slot = Instantiate(Resources.Load("_model/friend_slot")) as GameObject;
+					slot.transform.parent = base.transform;
 					// Each slot sits slightly further back in z so the slots do not z-fight.
-					gameObject.transform.localPosition = new Vector3(0.65f, 0.15f, -0.4f + 0.01f * i);
-					gameObject.name = "f_" + i.ToString();
+					slot.transform.localPosition = new Vector3(0.65f, 0.15f, -0.4f + 0.01f * i);
+					slot.name = "f_" + i.ToString();
 					// Slot i fans out to angle -(i-0.25), so slot 1 gets -0.75 and slot 2 gets
 					// -1.75.
-					gameObject.GetComponent<ShowFriendsButton>().radiun = -(i - 0.25f);
-					gameObject.GetComponent<RoomFriends>().UpdateData(this.friends[i]);
+					slot.GetComponent<ShowFriendsButton>().radian = -(i - 0.25f);
+					slot.GetComponent<RoomFriends>().UpdateData(this.friends[i]);
 				}
 				return;
 			}
@@ -137,13 +137,13 @@ public class RoomSelect : MonoBehaviour
 			{
 				this.showFriends_Ready = false;
 				this.showFriends = false;
-				for (int j = 1; j < num; j++)
+				for (int j = 1; j < count; j++)
 				{
-					GameObject gameObject2 = base.transform.Find("f_" + j.ToString()).gameObject;
+					GameObject slot = base.transform.Find("f_" + j.ToString()).gameObject;
 					// Slots are not destroyed here; they are flagged for removal and sent back to
 					// angle 0.25.
-					gameObject2.GetComponent<ShowFriendsButton>().remove = true;
-					gameObject2.GetComponent<ShowFriendsButton>().radiun = 0.25f;
+					slot.GetComponent<ShowFriendsButton>().remove = true;
+					slot.GetComponent<ShowFriendsButton>().radian = 0.25f;
 				}
 			}
 		}

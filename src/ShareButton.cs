@@ -13,22 +13,22 @@ public class ShareButton : MonoBehaviour
 
 	public void UpdateShareButton()
 	{
-		Transform transform = base.transform.Find("light");
-		Transform transform2 = base.transform.Find("text_point");
-		if (transform != null)
+		Transform light = base.transform.Find("light");
+		Transform text_point = base.transform.Find("text_point");
+		if (light != null)
 		{
-			transform.gameObject.SetActive(false);
-			transform2.GetComponent<TextMesh>().text = string.Empty;
+			light.gameObject.SetActive(false);
+			text_point.GetComponent<TextMesh>().text = string.Empty;
 		}
 		// next_share holds a timestamp; the fixed "yyyy-MM-dd HH:mm:ss" layout lets a plain string
 		// comparison order the times.
 		if (Utils.getHash("next_share") != null)
 		{
-			string text = Utils.getHash("next_share").ToString();
-			string text2 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+			string next_time = Utils.getHash("next_share").ToString();
+			string cur_time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 			// Before that time the reward highlight stays off; once it has passed, the highlight
 			// and hint bonus are shown.
-			if (text2.CompareTo(text) < 0)
+			if (cur_time.CompareTo(next_time) < 0)
 			{
 				if (this.type == ShareButton.ShareType.MENU)
 				{
@@ -38,10 +38,10 @@ public class ShareButton : MonoBehaviour
 			}
 			else
 			{
-				if (transform != null)
+				if (light != null)
 				{
-					transform.gameObject.SetActive(true);
-					transform2.GetComponent<TextMesh>().text = "+" + Const.SHARE_GOT_HINT;
+					light.gameObject.SetActive(true);
+					text_point.GetComponent<TextMesh>().text = "+" + Const.SHARE_GOT_HINT;
 				}
 				if (this.type == ShareButton.ShareType.MENU)
 				{

@@ -48,13 +48,13 @@ public class SpriteNumber : MonoBehaviour
             {
             Destroy(t.gameObject);
             }
-        float lenght = number.Length;
+        float length = number.Length;
         float width = GetNumberWidth(number)/100f;
         // The layout starts at minus half the total width. Example: two 50px digits give 1.0
         // units, starting at -0.5, with centres at -0.25 and 0.25.
         float start = -width / 2;
         float subWidth = 0;
-        for (int i = 0; i < lenght; i++)
+        for (int i = 0; i < length; i++)
             {
             int t = int.Parse(number.Substring(i, 1));
             Sprite numb = GetSprite(t);

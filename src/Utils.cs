@@ -173,7 +173,7 @@ public class Utils {
     public static Def.GameData getGameData()
     {
         Def.GameData data = new Def.GameData();
-        if (!PlayerPrefs.HasKey(Const.CONST_DATA))
+        if (!PlayerPrefs.HasKey(Const.GAME_DATA))
         {
             if (PlayerPrefs.HasKey("star"))
             {
@@ -188,7 +188,7 @@ public class Utils {
         }
         else
         {
-            data = (Def.GameData)Pritaza.Utils.decode(PlayerPrefs.GetString(Const.CONST_DATA), true);
+            data = (Def.GameData)Pritaza.Utils.decode(PlayerPrefs.GetString(Const.GAME_DATA), true);
         }
         return data;
     }
@@ -202,7 +202,7 @@ public class Utils {
         if (star != -1) data.star = star;
         if (gold != -1) data.gold = gold;
 
-        PlayerPrefs.SetString(Const.CONST_DATA, Pritaza.Utils.encode(data, true));
+        PlayerPrefs.SetString(Const.GAME_DATA, Pritaza.Utils.encode(data, true));
     }
 
     /// <summary>

@@ -65,10 +65,10 @@ public class fbm_listener : MonoBehaviour
                 Transform login_display = Camera.main.transform.Find("first_play");
                 if (login_display != null) login_display.gameObject.BroadcastMessage("PlayOut");
                 Camera.main.transform.Find("main_menu").Find("fb_button").GetComponent<FbLoginButton>().UpdateLogin();
-                GameObject tmp = Global.getInst.GetHintAura();
-                tmp.SetActive(true);
-                tmp.GetComponent<Animation>()["Aura_move"].time = 0;
-                tmp.GetComponent<Animation>().Play();
+                GameObject hint_aura = Global.getInst.GetHintAura();
+                hint_aura.SetActive(true);
+                hint_aura.GetComponent<Animation>()["Aura_move"].time = 0;
+                hint_aura.GetComponent<Animation>().Play();
                 
             }
             // The login hint bonus of HINT * LOGIN_GOT_HINT gold is granted once, guarded by a
@@ -234,12 +234,12 @@ public class fbm_listener : MonoBehaviour
             Utils.setHash("next_share", System.DateTime.Now.Add(add_time).ToString("yyyy-MM-dd HH:mm:ss"));
             // The reward is HINT * SHARE_GOT_HINT added to the gold read above.
             Utils.setGameData(-1, coin + Const.HINT * Const.SHARE_GOT_HINT);
-            GameObject tmp = Global.getInst.GetHintAura();
-            if (tmp != null)
+            GameObject hint_aura = Global.getInst.GetHintAura();
+            if (hint_aura != null)
             {
-                tmp.SetActive(true);
-                tmp.GetComponent<Animation>()["Aura_move"].time = 0;
-                tmp.GetComponent<Animation>().Play();
+                hint_aura.SetActive(true);
+                hint_aura.GetComponent<Animation>()["Aura_move"].time = 0;
+                hint_aura.GetComponent<Animation>().Play();
             }
         }
         else

@@ -20,7 +20,7 @@ namespace GameTests
             Assert.False(pritaza.Notification.Scheduled.ContainsKey("daily_gift"));
             // The game's subclass answers its push settings; its inspector fields stay at their defaults.
             Assert.Contains("push server: u=alice appid=" + GameData.PushNotificationAppID, said);
-            Assert.Contains("[notify] setup for NotificationController, remote sender " + GameData.PushNotificationGCNNumber, Traced("notify"));
+            Assert.Contains("[notify] setup for NotificationController, remote sender " + GameData.PushNotificationGCMNumber, Traced("notify"));
             Assert.Contains("after logout, push server: none", said);
 
             Dictionary<string, string> registration = Servers.PushRegistrations[pritaza.Notification.DeviceToken];
