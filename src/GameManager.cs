@@ -1131,8 +1131,7 @@ public class GameManager
             return;
         }
 
-        Def.GameData gd = Utils.getGameData();
-        fbm.fbm.instance.CallScore(50, gd.star, 64);
+        fbm.fbm.instance.CallScore(50, Utils.getGameData().star, 64);
     }
 
 	public void ClearGameData()
@@ -1331,8 +1330,7 @@ public class GameManager
 
             if (Facebook.Unity.FB.IsLoggedIn)
             {
-                ConnectorController controller = ConnectorController.GetInstance();
-                controller.Submit(Facebook.Unity.AccessToken.CurrentAccessToken.UserId,
+                ConnectorController.GetInstance().Submit(Facebook.Unity.AccessToken.CurrentAccessToken.UserId,
                     Facebook.Unity.AccessToken.CurrentAccessToken.TokenString, _PostData);
             }
 

@@ -9,8 +9,7 @@ public class MakeSprite : MonoBehaviour {
 	/// Message-friendly overload; obj must be a Texture2D or null.
 	/// </summary>
 	public void UpdateSprite(object obj){
-		Texture2D t = (Texture2D)obj;
-		UpdateSprite (t);
+		UpdateSprite ((Texture2D)obj);
 	}
 
 	/// <summary>

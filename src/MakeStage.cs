@@ -186,8 +186,7 @@ public class MakeStage : MonoBehaviour {
 		// half a cell from the floor tiles.
 		for(int i = 0; i < data.height + 1; i++) {		// i:y
 			for(int j = 0; j < data.width + 1; j++) {	// j:x
-				int type = 0;
-				type = GetWall(i, j);
+				int type = GetWall(i, j);
 
 				// On the outer edge only the bits facing into the room are kept, then turned into
 				// a corner or side wall index; the fourth argument tells which corner or side.
@@ -332,49 +331,41 @@ public class MakeStage : MonoBehaviour {
 		int type = 0;
 
 		if(i - 1 >= 0 && j - 1 >= 0) {
-			bool c = Utils.checkLink(floor[i - 1, j - 1].GetComponent<FloorData>().data, Def.MoveDir.EAST);
-			if(c == false) {
+			if(Utils.checkLink(floor[i - 1, j - 1].GetComponent<FloorData>().data, Def.MoveDir.EAST) == false) {
 				type |= 0x01;
 			}
 
-			bool de = Utils.checkLink(floor[i - 1, j - 1].GetComponent<FloorData>().data, Def.MoveDir.SOUTH);
-			if(de == false) {
+			if(Utils.checkLink(floor[i - 1, j - 1].GetComponent<FloorData>().data, Def.MoveDir.SOUTH) == false) {
 				type |= 0x02;
 			}
 		}
 
 		if(i - 1 >= 0 && j >= 0 && j < data.width) {
-			bool b = Utils.checkLink(floor[i - 1, j].GetComponent<FloorData>().data, Def.MoveDir.WEST);
-			if(b == false) {
+			if(Utils.checkLink(floor[i - 1, j].GetComponent<FloorData>().data, Def.MoveDir.WEST) == false) {
 				type |= 0x01;
 			}
 
-			bool bc = Utils.checkLink(floor[i - 1, j].GetComponent<FloorData>().data, Def.MoveDir.SOUTH);
-			if(bc == false) {
+			if(Utils.checkLink(floor[i - 1, j].GetComponent<FloorData>().data, Def.MoveDir.SOUTH) == false) {
 				type |= 0x04;
 			}
 		}
 
 		if(i >= 0 && j - 1 >= 0 && i < data.height) {
-			bool de = Utils.checkLink(floor[i, j - 1].GetComponent<FloorData>().data, Def.MoveDir.EAST);
-			if(de == false) {
+			if(Utils.checkLink(floor[i, j - 1].GetComponent<FloorData>().data, Def.MoveDir.EAST) == false) {
 				type |= 0x08;
 			}
 
-			bool ade = Utils.checkLink(floor[i, j - 1].GetComponent<FloorData>().data, Def.MoveDir.NORTH);
-			if(ade == false) {
+			if(Utils.checkLink(floor[i, j - 1].GetComponent<FloorData>().data, Def.MoveDir.NORTH) == false) {
 				type |= 0x02;
 			}
 		}
 
 		if(i >= 0 && j >= 0 && i < data.height && j < data.width) {
-			bool e = Utils.checkLink(floor[i, j].GetComponent<FloorData>().data, Def.MoveDir.WEST);
-			if(e == false) {
+			if(Utils.checkLink(floor[i, j].GetComponent<FloorData>().data, Def.MoveDir.WEST) == false) {
 				type |= 0x08;
 			}
 
-			bool ea = Utils.checkLink(floor[i, j].GetComponent<FloorData>().data, Def.MoveDir.NORTH);
-			if(ea == false) {
+			if(Utils.checkLink(floor[i, j].GetComponent<FloorData>().data, Def.MoveDir.NORTH) == false) {
 				type |= 0x04;
 			}
 		}

@@ -16,11 +16,7 @@ public class PlatformEnabled : MonoBehaviour
 	/// </summary>
 	protected void Start()
 	{
-		bool enabled = false;
-		
-		enabled = _Platform == Platform.ANDROID;
-		
-		this.gameObject.SetActive(enabled);
+		this.gameObject.SetActive(_Platform == Platform.ANDROID);
 	}
 	
 }

@@ -93,8 +93,7 @@ public class RoomSelect : MonoBehaviour
 		// ShowFriends.
 		if (this.friends != null && this.friends.Count > 0)
 		{
-			RoomFriends img = pic.GetComponent<RoomFriends>();
-			img.UpdateData(this.friends[0]);
+			pic.GetComponent<RoomFriends>().UpdateData(this.friends[0]);
 			pic.gameObject.SetActive(true);
 			return;
 		}

@@ -8,8 +8,7 @@ public class SetActive : MonoBehaviour {
     /// </summary>
     void CheckActive(object name)
     {
-        string my_name = (string)name;
-        if (my_name == transform.name)
+        if ((string)name == transform.name)
         {
             for (int i = 0; i < transform.childCount; i++)
                 transform.GetChild(i).gameObject.SetActive(true);
