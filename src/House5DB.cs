@@ -18,7 +18,7 @@ public class House5DB : HouseInterface
     /// room numbers never have fewer cells than lower ones. A new room keeps that progression only
     /// if it goes into the group for its size. Because this is an instance field initializer, every
     /// House5DB that is constructed builds its own full list and all of its arrays again. The list
-    /// is never changed after construction in the shown code, so getRoomCount() is fixed for the
+    /// is never changed after construction, so getRoomCount() is fixed for the
     /// life of an instance.
     /// </summary>
     private List<Def.RoomData>

@@ -5,8 +5,6 @@ using UnityEngine.UI;
 
 public class NextGame : MonoBehaviour
 {
-    static Action gx;
-
     /// <summary>
     /// Plays the button sound, then moves on only after the interstitial ad's callback runs.
     /// </summary>

@@ -15,7 +15,6 @@ public class Utils {
 	public static Dictionary<string, string[]> FeedProperties = new Dictionary<string, string[]>();
 	
 	private static ShareButton.ShareType share_type_;
-	private static Dictionary<string, int> hc;
 
 	/// <summary>
 	/// One bit per direction, so direction values 0 to 3 give masks 1, 2, 4 and 8.

@@ -2,8 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 
 public class _ {
-	private static Dictionary<string, int> hs_;
-
     /// <summary>
     /// Language codes not listed here fall back to English.
     /// </summary>
