@@ -38,8 +38,4 @@ public class RankSelect : MonoBehaviour
 		// panel must share a name.
 		Camera.main.transform.Find(base.transform.name).gameObject.SetActive(true);
 	}
-
-	public RankSelect()
-	{
-	}
 }

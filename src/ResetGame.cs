@@ -9,8 +9,4 @@ public class ResetGame : MonoBehaviour
 	{
 		Global.getInst.getGameManager().ResetPlayerData();
 	}
-
-	public ResetGame()
-	{
-	}
 }

@@ -16,8 +16,4 @@ public class ResetZoom : MonoBehaviour
 		}
 		Global.getInst.getGameManager().no_zoom.GetComponent<tween>().ActiveBeforePlayIn();
 	}
-
-	public ResetZoom()
-	{
-	}
 }

@@ -103,8 +103,4 @@ public class RestartGame : MonoBehaviour
 		return false;
 	}
 
-	public RestartGame()
-	{
-	}
-
 }

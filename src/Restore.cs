@@ -23,10 +23,6 @@ public class Restore : MonoBehaviour
 		Global.getInst.getGameManager().cant_buy.GetComponent<tween>().ActiveBeforePlayIn();
 	}
 
-	public Restore()
-	{
-	}
-
 	public enum RestoreType
 	{
 		LOCK

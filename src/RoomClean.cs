@@ -9,8 +9,4 @@ public class RoomClean : MonoBehaviour
 		int star = Global.getInst.getGameManager().house_data[Global.getInst.getGameManager().getHouse() - 1].getRoom(Global.getInst.getGameManager().getRoom()).star;
 		base.transform.Find("anim").Find("number").GetComponent<SpriteRenderer>().sprite = Global.getInst.getGameManager().stage.star_sp[star - 1];
 	}
-
-	public RoomClean()
-	{
-	}
 }
