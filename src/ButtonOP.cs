@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Pressed look of a button: it shrinks while held and comes back on release or ClearStage.
+/// Pressed look of a button: it shrinks while held and comes back on release or ClearPress.
 /// </summary>
 public class ButtonOP : MonoBehaviour
 {
@@ -23,13 +23,13 @@ public class ButtonOP : MonoBehaviour
 
     void OnMouseUp()
     {
-        ClearStage();
+        ClearPress();
     }
 
     /// <summary>
     /// Back to the normal look.
     /// </summary>
-    public void ClearStage()
+    public void ClearPress()
     {
         press = false;
         transform.localScale = normal_scale;

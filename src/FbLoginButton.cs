@@ -16,9 +16,9 @@ public class FbLoginButton : MonoBehaviour
     {
 
 		transform.Find("login").GetComponent<ButtonOP>().press = false;
-		transform.Find("login").GetComponent<ButtonOP>().ClearStage();
+		transform.Find("login").GetComponent<ButtonOP>().ClearPress();
 		transform.Find("share").GetComponent<ButtonOP>().press = false;
-		transform.Find("share").GetComponent<ButtonOP>().ClearStage();
+		transform.Find("share").GetComponent<ButtonOP>().ClearPress();
 
         if(!FB.IsInitialized)
         {

@@ -24,7 +24,7 @@ public class Utils {
 	}
 	
 	public static bool checkLink(int data, Def.MoveDir dir) {
-		return (data & dir_mask((int)dir))==0?false:true;
+		return (data & dir_mask((int)dir)) != 0;
 	}
 
 	/// <summary>
