@@ -48,18 +48,18 @@ namespace Pritaza {
 
 	public class WebView
 	{
-		static AndroidJavaClass activity_ = null;
+		static AndroidJavaClass webview_ = null;
 
-		static AndroidJavaClass getActivity() {
-			if( activity_ == null ) {
-				activity_ = new AndroidJavaClass( "pritaza.WebViewActivity" );
+		static AndroidJavaClass getWebView() {
+			if( webview_ == null ) {
+				webview_ = new AndroidJavaClass( "pritaza.WebViewActivity" );
 			}
-			return activity_;
+			return webview_;
 		}
 
 		public static void Launch( string listener, string url )
 		{
-			getActivity().CallStatic( "launch", url, listener );
+			getWebView().CallStatic( "launch", url, listener );
 		}
 	}
 }
