@@ -8,7 +8,7 @@ public class PinchZoom : MonoBehaviour {
 	public float MAXSCALE;
 	public float MIN_SCALE;
 	private Vector3 originalPos;
-	private GameObject parentObject;
+	private GameObject room;
 	private float scale_factor = 0.05f;
 	private Vector2 prevDist = new Vector2(0f, 0f);
  	private Vector2 curDist = new Vector2(0f, 0f);
@@ -20,8 +20,8 @@ public class PinchZoom : MonoBehaviour {
 		MAXSCALE = 1f;  
 		MIN_SCALE = Utils.MinScaleRoom(Global.getInst.getGameManager().data.width, Global.getInst.getGameManager().data.height);
 
-		parentObject = this.gameObject;
-		parentObject.transform.localScale = new Vector3(MIN_SCALE, MIN_SCALE, 1);
+		room = this.gameObject;
+		room.transform.localScale = new Vector3(MIN_SCALE, MIN_SCALE, 1);
 	
 		// The room is moved down by 0.6 units; CalLastPosition's y limits use the same 0.6 offset.
 		transform.position = new Vector3(transform.position.x, transform.position.y - 0.6f, transform.position.z);
@@ -87,12 +87,12 @@ public class PinchZoom : MonoBehaviour {
 					// if new distance is greater than old distance we are zooming in else we are zooming out
 					if (dif > 0) {
 
-						if ( parentObject.transform.localScale.x < MAXSCALE) {
-							if ( parentObject.transform.localScale.y < MAXSCALE) {
+						if ( room.transform.localScale.x < MAXSCALE) {
+							if ( room.transform.localScale.y < MAXSCALE) {
 				
 								// Each frame of a pinch changes the scale by a fixed 0.05, clamped
 								// to the range, no matter how far the fingers moved.
-								Vector3 tmp = new Vector3(parentObject.transform.localScale.x + scale_factor, parentObject.transform.localScale.y + scale_factor, 1);
+								Vector3 tmp = new Vector3(room.transform.localScale.x + scale_factor, room.transform.localScale.y + scale_factor, 1);
 
 								tmp.x = (tmp.x > MAXSCALE) ? MAXSCALE : tmp.x; 
 								tmp.y = (tmp.y > MAXSCALE) ? MAXSCALE : tmp.y; 
@@ -103,10 +103,10 @@ public class PinchZoom : MonoBehaviour {
 									// we are zooming out  
 					else if (dif < 0) {  
 
-						if ( parentObject.transform.localScale.x > MIN_SCALE) {
-							if ( parentObject.transform.localScale.y > MIN_SCALE) {
+						if ( room.transform.localScale.x > MIN_SCALE) {
+							if ( room.transform.localScale.y > MIN_SCALE) {
 				
-							Vector3 tmp = new Vector3(parentObject.transform.localScale.x + scale_factor * -1, parentObject.transform.localScale.y + scale_factor * -1, 1);
+							Vector3 tmp = new Vector3(room.transform.localScale.x + scale_factor * -1, room.transform.localScale.y + scale_factor * -1, 1);
 
 								tmp.x = (tmp.x < MIN_SCALE) ? MIN_SCALE : tmp.x; 
 								tmp.y = (tmp.y < MIN_SCALE) ? MIN_SCALE : tmp.y; 
@@ -125,7 +125,7 @@ public class PinchZoom : MonoBehaviour {
 		if (Input.touchCount == 2) {
 			if(Input.GetTouch(0).phase == TouchPhase.Ended || Input.GetTouch(0).phase == TouchPhase.Canceled || Input.GetTouch(1).phase == TouchPhase.Ended || Input.GetTouch(1).phase == TouchPhase.Canceled ) {
 
-				if (parentObject.transform.localScale.x <= MIN_SCALE || parentObject.transform.localScale.y <= MIN_SCALE) {
+				if (room.transform.localScale.x <= MIN_SCALE || room.transform.localScale.y <= MIN_SCALE) {
 					ResetPosition();
 				}else {
 					CalLastPosition();
@@ -138,7 +138,7 @@ public class PinchZoom : MonoBehaviour {
 	private static Vector3 prevPos = Vector3.zero;
 	void scaleFromPosition (Vector3 scale, Vector3 fromPos) {
 
-			parentObject.transform.localScale = scale;
+			room.transform.localScale = scale;
 		    prevPos = fromPos; 
 	}
  
@@ -147,8 +147,8 @@ public class PinchZoom : MonoBehaviour {
 		Vector3 origScale = new Vector3(MIN_SCALE, MIN_SCALE, 1);
 		Vector3 origPos = originalPos;
 
-		if (parentObject.transform.localScale != origScale
-		    || parentObject.transform.position != origPos) {
+		if (room.transform.localScale != origScale
+		    || room.transform.position != origPos) {
 
 					return true; 
 		}
@@ -157,8 +157,8 @@ public class PinchZoom : MonoBehaviour {
 
 	public void ResetPosition () {
 
-		parentObject.transform.localScale = new Vector3(MIN_SCALE, MIN_SCALE, 1);
-		parentObject.transform.position = originalPos;
+		room.transform.localScale = new Vector3(MIN_SCALE, MIN_SCALE, 1);
+		room.transform.position = originalPos;
 		
 		transform.position = originalPos;
 	}
